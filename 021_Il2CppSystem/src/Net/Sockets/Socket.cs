@@ -1,0 +1,22 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Net.Sockets
+{
+    public partial class Socket : Object
+    {
+        [CallerCount(287)]
+        [CachedScanResults(RefRangeStart = 1452, RefRangeEnd = 1739, XrefRangeStart = 1452, XrefRangeEnd = 1739, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void ReplaceHandleIfNecessaryAfterFailedConnect()
+        {
+            // Runs the native method with this object as the instance and no arguments;
+            // IL2CPP.Il2CppObjectBaseToPtrNotNull rejects a null native pointer before the call.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceHandleIfNecessaryAfterFailedConnect_Internal_Void_0,
+                                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            // Native exceptions come back through exc rather than unwinding, so this rethrows them
+            // in managed code.
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+}

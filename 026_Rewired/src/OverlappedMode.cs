@@ -1,0 +1,5 @@
+public enum OverlappedMode : int
+{
+	NonOverlapped = 0,
+	Overlapped = 1
+}

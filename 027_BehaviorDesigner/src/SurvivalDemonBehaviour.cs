@@ -1,0 +1,218 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using global::Photon.Bolt;
+using global::UnityEngine;
+using global::Pathfinding;
+using global::Il2CppSystem.Collections;
+using global::Il2CppSystem.Runtime.CompilerServices;
+using global::BehaviorDesigner.Runtime;
+
+public partial class SurvivalDemonBehaviour : EntityEventListener<IEnemyState>
+{
+	/// <summary>
+	/// Forwards a finished path result to the native method; the single argument slot is
+	/// stack-allocated and lives only for this call.
+	/// </summary>
+	public unsafe void OnPathComplete(Path newPath)
+	{
+		IntPtr intPtr;
+		// The instance pointer must be non-null, so calling this on a wrapper whose native object
+		// is gone throws before the native call is made.
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = stackalloc void*[1];
+		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(newPath);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_OnPathComplete_Private_Void_Path_0, ptr, (void**)ptr2, out intPtr);
+		// A managed exception is raised only after the native call has returned, carrying the
+		// native exception the runtime reported through the out pointer.
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void ClearLastDestination()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		// The method takes no arguments, so a null argument array is passed to the runtime.
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_ClearLastDestination_Public_Void_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Starts a chase on the native side; a null player is passed through as a zero pointer.
+	/// </summary>
+	public unsafe void OnPursueStart(GameObject player)
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = stackalloc void*[1];
+		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_OnPursueStart_Private_Void_GameObject_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void OnPursueTargetChanged(GameObject player)
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = stackalloc void*[1];
+		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_OnPursueTargetChanged_Private_Void_GameObject_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void OnPursueEnd()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_OnPursueEnd_Private_Void_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Grabs the given networked player natively; the result of the native call is not read.
+	/// </summary>
+	public unsafe void HoldPlayer(BoltEntity player)
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = stackalloc void*[1];
+		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_HoldPlayer_Public_Void_BoltEntity_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Returns the native coroutine as an enumerator; the caller must still start it for it to run.
+	/// </summary>
+	public unsafe IEnumerator LetGoFallback()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_LetGoFallback_Private_IEnumerator_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// A null native result maps to null rather than a wrapper; otherwise the wrapper comes
+		// from the interop object pool for that pointer.
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr2);
+	}
+
+	public unsafe BoltEntity GetHeldPlayer()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_GetHeldPlayer_Public_BoltEntity_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// Returns null when the native side reports no held player.
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BoltEntity>(intPtr2);
+	}
+
+	public unsafe void LetGoOfPlayer()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_LetGoOfPlayer_Public_Void_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void OnDemonHoldingPlayer()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_OnDemonHoldingPlayer_Private_Void_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void OnMoving()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_OnMoving_Private_Void_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void SetWheelchairMoving()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_SetWheelchairMoving_Private_Void_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void OnAbilityFloatData()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_OnAbilityFloatData_Private_Void_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe bool IsSpawning()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_IsSpawning_Public_Boolean_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// The native call returns the bool boxed, so it is unboxed and read in place; a null
+		// result here would be dereferenced, as there is no zero check like the
+		// reference-returning methods have.
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+	}
+
+	public unsafe void OnDemonKill()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_OnDemonKill_Private_Void_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe Behavior GetMainBehavior()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_GetMainBehavior_Public_Behavior_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// Returns null when the native side has no main behaviour tree.
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Behavior>(intPtr2);
+	}
+
+	/// <summary>
+	/// Forwards Unity's destroy callback; native exceptions surface here as managed ones.
+	/// </summary>
+	public unsafe void OnDestroy()
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr_OnDestroy_Private_Void_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Allocates a new native object of this class first, then runs its native parameterless
+	/// constructor on it, so the wrapper always points at a constructed instance.
+	/// </summary>
+	public unsafe SurvivalDemonBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr))
+	{
+		IntPtr intPtr;
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr2 = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SurvivalDemonBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, ptr, (void**)ptr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+}
