@@ -527,9 +527,9 @@ namespace Pathfinding {
 			factorAB = ((c.x-a.x)*dirCD.z - (c.z-a.z)*dirCD.x)/divisor;
 			factorCD = ((c.x-a.x)*dirAB.z - (c.z-a.z)*dirAB.x)/divisor;
 
-			// The factors are always written out, but the result is true only when a, b and c
-			// share a height within 0.00001. The height of d is not checked.
-			return Mathf.Abs(a.y - b.y) <= 0.00001f && Mathf.Abs(a.y - c.y) <= 0.00001f;
+			// The factors are always written out, but the result is true only when a, b, c and d
+			// share a height within 0.00001.
+			return Mathf.Abs(a.y - b.y) <= 0.00001f && Mathf.Abs(a.y - c.y) <= 0.00001f && Mathf.Abs(a.y - d.y) <= 0.00001f;
 		}
 
 		/// <summary>
@@ -638,9 +638,9 @@ namespace Pathfinding {
 		/// if lines AB and CD are not in the XZ plane, it will still only return values in the XZ plane.
 		/// </summary>
 		public static Vector3 SegmentIntersectionPointXZ (Vector3 a, Vector3 b, Vector3 c, Vector3 d, out bool intersects) {
-			LineIntersectionFactorXZ(a, b, c, d, out var factorAB, out var factorCD);
+			var linesIntersect = LineIntersectionFactorXZ(a, b, c, d, out var factorAB, out var factorCD);
 
-			intersects = factorCD >= 0F && factorCD <= 1F && factorAB >= 0F && factorAB <= 1F;
+			intersects = linesIntersect && factorCD >= 0F && factorCD <= 1F && factorAB >= 0F && factorAB <= 1F;
 
 			// The point is built from factorAB even when intersects is false. When the lines are
 			// parallel or CD has zero length the factor is 0, so a is returned.
