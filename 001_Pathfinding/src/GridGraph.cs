@@ -11,6 +11,33 @@ namespace Pathfinding;
 
 public partial class GridGraph : NavGraph
 {
+	private static readonly IntPtr NativeMethodInfoPtr_DeserializeExtraInfo_Protected_Virtual_Void_GraphSerializationContext_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DeserializeSettingsCompatibility_Protected_Virtual_Void_GraphSerializationContext_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PostDeserialization_Protected_Virtual_Void_GraphSerializationContext_0;
+
+	/// <summary>
+	/// No token of the three load hooks is in the project, so they are found by name and signature
+	/// on the grid graph's own class, where its overrides live.
+	/// </summary>
+	static GridGraph()
+	{
+		Il2CppClassPointerStore<GridGraph>.NativeClassPtr = IL2CPP.GetIl2CppClass("AstarPathfindingProject.dll", "Pathfinding", "GridGraph");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GridGraph>.NativeClassPtr);
+		NativeMethodInfoPtr_DeserializeExtraInfo_Protected_Virtual_Void_GraphSerializationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GridGraph>.NativeClassPtr, false, "DeserializeExtraInfo", "System.Void", "Pathfinding.Serialization.GraphSerializationContext");
+		NativeMethodInfoPtr_DeserializeSettingsCompatibility_Protected_Virtual_Void_GraphSerializationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GridGraph>.NativeClassPtr, false, "DeserializeSettingsCompatibility", "System.Void", "Pathfinding.Serialization.GraphSerializationContext");
+		NativeMethodInfoPtr_PostDeserialization_Protected_Virtual_Void_GraphSerializationContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GridGraph>.NativeClassPtr, false, "PostDeserialization", "System.Void", "Pathfinding.Serialization.GraphSerializationContext");
+	}
+
+	/// <summary>
+	/// Wraps an existing native grid graph; no native constructor runs.
+	/// </summary>
+	public GridGraph(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782367, XrefRangeEnd = 782376, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void DeserializeExtraInfo(GraphSerializationContext ctx)

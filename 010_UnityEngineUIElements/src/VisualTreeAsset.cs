@@ -15,6 +15,27 @@ namespace UnityEngine.UIElements;
 
 public partial class VisualTreeAsset : ScriptableObject
 {
+	private static readonly nint NativeMethodInfoPtr_GetAsset_Internal_T_String_0;
+
+	/// <summary>
+	/// No token of the generic method is in the project, so its definition is found by name and
+	/// signature; each T closes it in the nested store below.
+	/// </summary>
+	static VisualTreeAsset()
+	{
+		Il2CppClassPointerStore<VisualTreeAsset>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "VisualTreeAsset");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VisualTreeAsset>.NativeClassPtr);
+		NativeMethodInfoPtr_GetAsset_Internal_T_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VisualTreeAsset>.NativeClassPtr, true, "GetAsset_Internal", "T", "System.String");
+	}
+
+	/// <summary>
+	/// Wraps an existing native asset; no native constructor runs.
+	/// </summary>
+	public VisualTreeAsset(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// One nested class per type argument T, so the runtime's
 	/// static-field-per-generic-instantiation rule gives each T its own cached pointer, computed

@@ -257,7 +257,7 @@ namespace Il2CppMicrosoft.MixedReality.OpenXR
                 {
                     // The argument array holds one pointer; passing null stores a null reference
                     // in the native property.
-                    void* ptr = (void*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                    void* ptr = (void*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                     // The native setter is private, yet it is invoked directly by method pointer,
                     // bypassing managed access checks.
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OpenXRHandTracking.NativeMethodInfoPtr_set_isTracked_Private_set_Void_ButtonControl_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out var ___ret_exception);
@@ -279,7 +279,7 @@ namespace Il2CppMicrosoft.MixedReality.OpenXR
                 [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 474865, RefRangeEnd = 474878, XrefRangeStart = 474865, XrefRangeEnd = 474878, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 set
                 {
-                    void* ptr = (void*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                    void* ptr = (void*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OpenXRHandTracking.NativeMethodInfoPtr_set_trackingState_Private_set_Void_IntegerControl_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out var ___ret_exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___ret_exception);
                 }

@@ -7,8 +7,100 @@ namespace UdpKit;
 
 public partial class UdpSocket : Il2CppSystem.Object
 {
+	private static readonly nint NativeFieldInfoPtr_platform;
+
+	private static readonly nint NativeFieldInfoPtr_id;
+
+	/// <summary>
+	/// The socket's session list. A plain field: SessionManager keeps managed state (its socket, the
+	/// next expiry time) that a wrapper made anew from a native pointer would not have.
+	/// </summary>
+	public SessionManager sessions;
+
+	/// <summary>
+	/// The platform the socket runs on; null when the native field is unset.
+	/// </summary>
+	public unsafe UdpPlatform platform
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UdpSocket.NativeFieldInfoPtr_platform));
+			return (value == (IntPtr)0) ? null : Il2CppObjectPool.Get<UdpPlatform>(value);
+		}
+		set
+		{
+			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(UdpSocket.NativeFieldInfoPtr_platform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// The identity the socket announces for its host; null when the native field is unset.
+	/// </summary>
+	public unsafe UdpSocketId id
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UdpSocket.NativeFieldInfoPtr_id));
+			return (value == (IntPtr)0) ? null : Il2CppObjectPool.Get<UdpSocketId>(value);
+		}
+		set
+		{
+			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(UdpSocket.NativeFieldInfoPtr_id)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	static UdpSocket()
+	{
+		// The nested classes' lookups go through this class pointer, so it is resolved first.
+		Il2CppClassPointerStore<UdpSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("udpkit.dll", "UdpKit", "UdpSocket");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UdpSocket>.NativeClassPtr);
+		UdpSocket.NativeFieldInfoPtr_platform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket>.NativeClassPtr, "platform");
+		UdpSocket.NativeFieldInfoPtr_id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket>.NativeClassPtr, "id");
+	}
+
+	/// <summary>
+	/// Wraps an existing native socket; used when a pointer comes back from native code.
+	/// </summary>
+	public UdpSocket(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	public partial class SessionManager : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_sessions;
+
+		private static readonly nint NativeFieldInfoPtr__UdpSocket_k__BackingField;
+
+		private static readonly nint NativeFieldInfoPtr_local;
+
+		private static readonly nint NativeFieldInfoPtr_timer;
+
+		/// <summary>
+		/// Milliseconds without a report after which Update marks a session offline.
+		/// </summary>
+		public static uint SESSION_TIMEOUT = 10000;
+
+		static SessionManager()
+		{
+			Il2CppClassPointerStore<UdpSocket.SessionManager>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UdpSocket>.NativeClassPtr, "SessionManager");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UdpSocket.SessionManager>.NativeClassPtr);
+			UdpSocket.SessionManager.NativeFieldInfoPtr_sessions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket.SessionManager>.NativeClassPtr, "sessions");
+			UdpSocket.SessionManager.NativeFieldInfoPtr__UdpSocket_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket.SessionManager>.NativeClassPtr, "<UdpSocket>k__BackingField");
+			UdpSocket.SessionManager.NativeFieldInfoPtr_local = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket.SessionManager>.NativeClassPtr, "local");
+			UdpSocket.SessionManager.NativeFieldInfoPtr_timer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket.SessionManager>.NativeClassPtr, "timer");
+		}
+
+		/// <summary>
+		/// Wraps an existing native session manager without running a constructor.
+		/// </summary>
+		public SessionManager(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public unsafe Map<Il2CppSystem.Guid, UdpSession> sessions
 		{
 			get
@@ -373,6 +465,29 @@ public partial class UdpSocket : Il2CppSystem.Object
 			// built above.
 			IL2CPP.il2cpp_runtime_invoke(UdpSocket._OnEventClose_d__110.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		static _OnEventClose_d__110()
+		{
+			Il2CppClassPointerStore<UdpSocket._OnEventClose_d__110>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UdpSocket>.NativeClassPtr, "<OnEventClose>d__110");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UdpSocket._OnEventClose_d__110>.NativeClassPtr);
+			UdpSocket._OnEventClose_d__110.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket._OnEventClose_d__110>.NativeClassPtr, "<>1__state");
+			UdpSocket._OnEventClose_d__110.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket._OnEventClose_d__110>.NativeClassPtr, "<>t__builder");
+			UdpSocket._OnEventClose_d__110.NativeFieldInfoPtr_ev = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket._OnEventClose_d__110>.NativeClassPtr, "ev");
+			UdpSocket._OnEventClose_d__110.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket._OnEventClose_d__110>.NativeClassPtr, "<>4__this");
+			UdpSocket._OnEventClose_d__110.NativeFieldInfoPtr__close_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket._OnEventClose_d__110>.NativeClassPtr, "<close>5__2");
+			UdpSocket._OnEventClose_d__110.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UdpSocket._OnEventClose_d__110>.NativeClassPtr, "<>u__1");
+			// No token for these two methods is anywhere in the project, so they are bound by name.
+			UdpSocket._OnEventClose_d__110.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UdpSocket._OnEventClose_d__110>.NativeClassPtr, false, "MoveNext", "System.Void");
+			UdpSocket._OnEventClose_d__110.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UdpSocket._OnEventClose_d__110>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+		}
+
+		/// <summary>
+		/// Wraps a boxed state machine that comes back from native code.
+		/// </summary>
+		public _OnEventClose_d__110(IntPtr pointer)
+			: base(pointer)
+		{
 		}
 	}
 }

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Net;
 using UdpKit.Platform;
 using UdpKit.Protocol;
+// The session map is keyed by the runtime's Guid, as UdpSocket.2.cs declares the map.
+using Guid = Il2CppSystem.Guid;
 
 namespace UdpKit
 {
@@ -129,6 +131,7 @@ namespace UdpKit
 			}
 			
 			public SessionManager(UdpSocket udpSocket)
+				: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<UdpSocket.SessionManager>.NativeClassPtr))
 			{
 				this.UdpSocket = udpSocket;
 			}
@@ -275,11 +278,12 @@ namespace UdpKit
 					};
 
 					sessions.Do((MapNode<Guid, UdpSession> node) => {
-						// Entries recorded from the same source as the incoming session get the
-						// selective update (index 0); entries from any other source get a full
-						// overwrite including location (index 1). Both delegates always return
-						// true, so the walk visits every node.
-						return functions[node.value.source == session.source ? 0 : 1](node);
+						// Entries recorded from another source than the incoming session get the
+						// selective update (index 0), so one source keeps the address learned from
+						// the other; entries from the same source get a full overwrite including
+						// location (index 1). Both delegates always return true, so the walk visits
+						// every node.
+						return functions[node.value.source != session.source ? 0 : 1](node);
 					});
 
 					// No tracked entry matched this host's identity, so the session is stored

@@ -19,7 +19,7 @@ namespace Il2CppSystem
         /// Wraps an existing native object without running its constructor.
         /// </summary>
         public NetTcpStyleUriParser(System.IntPtr pointer) : base(pointer) {}
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 209045, XrefRangeEnd = 209051, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe NetTcpStyleUriParser() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NetTcpStyleUriParser>.NativeClassPtr))

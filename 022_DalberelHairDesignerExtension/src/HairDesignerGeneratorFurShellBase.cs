@@ -42,5 +42,20 @@ namespace Dalberel.HairDesignerExtension
 				NativeFieldInfoPtr_weights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkinData>.NativeClassPtr, "weights");
 			}
 		}
+
+		// Registers the outer class that SkinData's nested lookup runs under.
+		static HairDesignerGeneratorFurShellBase()
+		{
+			Il2CppClassPointerStore<HairDesignerGeneratorFurShellBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("HairDesigner_Runtime.dll", "Dalberel.HairDesignerExtension", "HairDesignerGeneratorFurShellBase");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HairDesignerGeneratorFurShellBase>.NativeClassPtr);
+		}
+
+		/// <summary>
+		/// Wraps an existing native object without running its constructor.
+		/// </summary>
+		public HairDesignerGeneratorFurShellBase(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

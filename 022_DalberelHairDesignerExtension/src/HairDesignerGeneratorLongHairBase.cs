@@ -36,5 +36,11 @@ namespace Dalberel.HairDesignerExtension
             public Vector3 m_endOffsetV3 = Vector3.zero;
         }
 
+        /// <summary>
+        /// Wraps an existing native object; the generator base has no other constructor.
+        /// </summary>
+        public HairDesignerGeneratorLongHairBase(System.IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

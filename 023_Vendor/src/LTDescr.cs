@@ -394,4 +394,165 @@ public partial class LTDescr : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    // The method pointers of all three pieces. No token of them stands anywhere in the project, so
+    // the static constructor binds each by its native name.
+    private static readonly IntPtr NativeMethodInfoPtr__setScaleY_b__86_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setScaleZ_b__87_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setScaleZ_b__87_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateX_b__88_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateX_b__88_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateY_b__89_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateY_b__89_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateZ_b__90_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateZ_b__90_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateAround_b__91_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateAround_b__91_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateAroundLocal_b__92_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateAroundLocal_b__92_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__93_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__93_2_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__93_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setTextAlpha_b__94_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setTextAlpha_b__94_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setAlphaVertex_b__95_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setAlphaVertex_b__95_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setColor_b__96_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setColor_b__96_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCallbackColor_b__97_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCallbackColor_b__97_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setTextColor_b__98_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setTextColor_b__98_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasAlpha_b__99_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasAlpha_b__99_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasGroupAlpha_b__100_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasGroupAlpha_b__100_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasColor_b__101_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasColor_b__101_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveX_b__102_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveX_b__102_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveY_b__103_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveY_b__103_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveZ_b__104_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveZ_b__104_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasRotateAround_b__106_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasRotateAroundLocal_b__107_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasPlaySprite_b__108_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasPlaySprite_b__108_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMove_b__109_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMove_b__109_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasScale_b__110_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasScale_b__110_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasSizeDelta_b__111_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasSizeDelta_b__111_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setMove_b__115_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setMove_b__115_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveLocal_b__116_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveLocal_b__116_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveToTransform_b__117_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveToTransform_b__117_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotate_b__118_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotate_b__118_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateLocal_b__119_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateLocal_b__119_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setScale_b__120_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setScale_b__120_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIMove_b__121_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIMove_b__121_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIMoveMargin_b__122_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIMoveMargin_b__122_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIScale_b__123_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIScale_b__123_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIAlpha_b__124_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIAlpha_b__124_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIRotate_b__125_0_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIRotate_b__125_1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__setDelayedSound_b__126_0_Private_Void_0;
+
+    /// <summary>
+    /// Looks up the native class in Vendor.dll, as the folder's setActiveOnAwake does, and binds every
+    /// lambda method the pieces call by name.
+    /// </summary>
+    static LTDescr()
+    {
+        Il2CppClassPointerStore<LTDescr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Vendor.dll", "", "LTDescr");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LTDescr>.NativeClassPtr);
+        NativeMethodInfoPtr__setScaleY_b__86_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setScaleY>b__86_1", "System.Void");
+        NativeMethodInfoPtr__setScaleZ_b__87_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setScaleZ>b__87_0", "System.Void");
+        NativeMethodInfoPtr__setScaleZ_b__87_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setScaleZ>b__87_1", "System.Void");
+        NativeMethodInfoPtr__setRotateX_b__88_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateX>b__88_0", "System.Void");
+        NativeMethodInfoPtr__setRotateX_b__88_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateX>b__88_1", "System.Void");
+        NativeMethodInfoPtr__setRotateY_b__89_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateY>b__89_0", "System.Void");
+        NativeMethodInfoPtr__setRotateY_b__89_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateY>b__89_1", "System.Void");
+        NativeMethodInfoPtr__setRotateZ_b__90_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateZ>b__90_0", "System.Void");
+        NativeMethodInfoPtr__setRotateZ_b__90_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateZ>b__90_1", "System.Void");
+        NativeMethodInfoPtr__setRotateAround_b__91_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateAround>b__91_0", "System.Void");
+        NativeMethodInfoPtr__setRotateAround_b__91_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateAround>b__91_1", "System.Void");
+        NativeMethodInfoPtr__setRotateAroundLocal_b__92_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateAroundLocal>b__92_0", "System.Void");
+        NativeMethodInfoPtr__setRotateAroundLocal_b__92_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateAroundLocal>b__92_1", "System.Void");
+        NativeMethodInfoPtr__setAlpha_b__93_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setAlpha>b__93_0", "System.Void");
+        NativeMethodInfoPtr__setAlpha_b__93_2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setAlpha>b__93_2", "System.Void");
+        NativeMethodInfoPtr__setAlpha_b__93_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setAlpha>b__93_1", "System.Void");
+        NativeMethodInfoPtr__setTextAlpha_b__94_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setTextAlpha>b__94_0", "System.Void");
+        NativeMethodInfoPtr__setTextAlpha_b__94_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setTextAlpha>b__94_1", "System.Void");
+        NativeMethodInfoPtr__setAlphaVertex_b__95_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setAlphaVertex>b__95_0", "System.Void");
+        NativeMethodInfoPtr__setAlphaVertex_b__95_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setAlphaVertex>b__95_1", "System.Void");
+        NativeMethodInfoPtr__setColor_b__96_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setColor>b__96_0", "System.Void");
+        NativeMethodInfoPtr__setColor_b__96_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setColor>b__96_1", "System.Void");
+        NativeMethodInfoPtr__setCallbackColor_b__97_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCallbackColor>b__97_0", "System.Void");
+        NativeMethodInfoPtr__setCallbackColor_b__97_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCallbackColor>b__97_1", "System.Void");
+        NativeMethodInfoPtr__setTextColor_b__98_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setTextColor>b__98_0", "System.Void");
+        NativeMethodInfoPtr__setTextColor_b__98_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setTextColor>b__98_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasAlpha_b__99_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasAlpha>b__99_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasAlpha_b__99_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasAlpha>b__99_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasGroupAlpha_b__100_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasGroupAlpha>b__100_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasGroupAlpha_b__100_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasGroupAlpha>b__100_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasColor_b__101_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasColor>b__101_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasColor_b__101_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasColor>b__101_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveX_b__102_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveX>b__102_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveX_b__102_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveX>b__102_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveY_b__103_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveY>b__103_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveY_b__103_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveY>b__103_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveZ_b__104_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveZ>b__104_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveZ_b__104_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveZ>b__104_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasRotateAround_b__106_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasRotateAround>b__106_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasRotateAroundLocal_b__107_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasRotateAroundLocal>b__107_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasPlaySprite_b__108_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasPlaySprite>b__108_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasPlaySprite_b__108_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasPlaySprite>b__108_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasMove_b__109_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMove>b__109_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasMove_b__109_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMove>b__109_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasScale_b__110_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasScale>b__110_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasScale_b__110_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasScale>b__110_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasSizeDelta_b__111_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasSizeDelta>b__111_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasSizeDelta_b__111_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasSizeDelta>b__111_1", "System.Void");
+        NativeMethodInfoPtr__setMove_b__115_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMove>b__115_0", "System.Void");
+        NativeMethodInfoPtr__setMove_b__115_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMove>b__115_1", "System.Void");
+        NativeMethodInfoPtr__setMoveLocal_b__116_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMoveLocal>b__116_0", "System.Void");
+        NativeMethodInfoPtr__setMoveLocal_b__116_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMoveLocal>b__116_1", "System.Void");
+        NativeMethodInfoPtr__setMoveToTransform_b__117_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMoveToTransform>b__117_0", "System.Void");
+        NativeMethodInfoPtr__setMoveToTransform_b__117_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMoveToTransform>b__117_1", "System.Void");
+        NativeMethodInfoPtr__setRotate_b__118_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotate>b__118_0", "System.Void");
+        NativeMethodInfoPtr__setRotate_b__118_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotate>b__118_1", "System.Void");
+        NativeMethodInfoPtr__setRotateLocal_b__119_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateLocal>b__119_0", "System.Void");
+        NativeMethodInfoPtr__setRotateLocal_b__119_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateLocal>b__119_1", "System.Void");
+        NativeMethodInfoPtr__setScale_b__120_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setScale>b__120_0", "System.Void");
+        NativeMethodInfoPtr__setScale_b__120_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setScale>b__120_1", "System.Void");
+        NativeMethodInfoPtr__setGUIMove_b__121_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIMove>b__121_0", "System.Void");
+        NativeMethodInfoPtr__setGUIMove_b__121_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIMove>b__121_1", "System.Void");
+        NativeMethodInfoPtr__setGUIMoveMargin_b__122_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIMoveMargin>b__122_0", "System.Void");
+        NativeMethodInfoPtr__setGUIMoveMargin_b__122_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIMoveMargin>b__122_1", "System.Void");
+        NativeMethodInfoPtr__setGUIScale_b__123_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIScale>b__123_0", "System.Void");
+        NativeMethodInfoPtr__setGUIScale_b__123_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIScale>b__123_1", "System.Void");
+        NativeMethodInfoPtr__setGUIAlpha_b__124_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIAlpha>b__124_0", "System.Void");
+        NativeMethodInfoPtr__setGUIAlpha_b__124_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIAlpha>b__124_1", "System.Void");
+        NativeMethodInfoPtr__setGUIRotate_b__125_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIRotate>b__125_0", "System.Void");
+        NativeMethodInfoPtr__setGUIRotate_b__125_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIRotate>b__125_1", "System.Void");
+        NativeMethodInfoPtr__setDelayedSound_b__126_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setDelayedSound>b__126_0", "System.Void");
+    }
+
+    /// <summary>
+    /// Wraps an existing native tween descriptor without running its constructor.
+    /// </summary>
+    public LTDescr(IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -6,8 +6,53 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class InteropWrapper : Il2CppSystem.Object
 {
+	static InteropWrapper()
+	{
+		Il2CppClassPointerStore<InteropWrapper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "InteropWrapper");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteropWrapper>.NativeClassPtr);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object and does not run the native constructor.
+	/// </summary>
+	public InteropWrapper(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public partial class NativeObjectWrapper : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_YrnFSOyiZyRfdSIOwAdFfNzjAePyA_Public_Virtual_Final_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ofDBSRUMLFGXWHDAHLpKcLolwhWp_Public_Virtual_Final_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_cotDBqHHynbpXnxKHtQBcvLzeQFeb_Public_Virtual_Final_New_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_dlNApTSiwjRagQyyeAOnpZmidQGw_Public_Virtual_Final_New_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_nWeIhQlvuoThSDOmbHUCisPukLxNA_Public_Virtual_Final_New_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+
+		static NativeObjectWrapper()
+		{
+			Il2CppClassPointerStore<NativeObjectWrapper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InteropWrapper>.NativeClassPtr, "NativeObjectWrapper");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeObjectWrapper>.NativeClassPtr);
+			// No token for these methods is known, so they are bound by name and signature.
+			NativeMethodInfoPtr_YrnFSOyiZyRfdSIOwAdFfNzjAePyA_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper>.NativeClassPtr, false, "YrnFSOyiZyRfdSIOwAdFfNzjAePyA", "System.Int32");
+			NativeMethodInfoPtr_ofDBSRUMLFGXWHDAHLpKcLolwhWp_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper>.NativeClassPtr, false, "ofDBSRUMLFGXWHDAHLpKcLolwhWp", "System.Int32");
+			NativeMethodInfoPtr_cotDBqHHynbpXnxKHtQBcvLzeQFeb_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper>.NativeClassPtr, false, "cotDBqHHynbpXnxKHtQBcvLzeQFeb", "System.Boolean");
+			NativeMethodInfoPtr_dlNApTSiwjRagQyyeAOnpZmidQGw_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper>.NativeClassPtr, false, "dlNApTSiwjRagQyyeAOnpZmidQGw", "System.String");
+			NativeMethodInfoPtr_nWeIhQlvuoThSDOmbHUCisPukLxNA_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper>.NativeClassPtr, false, "nWeIhQlvuoThSDOmbHUCisPukLxNA", "System.Boolean");
+			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper>.NativeClassPtr, false, "Dispose", "System.Void");
+		}
+
+		/// <summary>
+		/// Wraps an existing native object and does not run the native constructor.
+		/// </summary>
+		public NativeObjectWrapper(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public virtual unsafe int FirstIntValue
 		{
 			[CallerCount(0)]

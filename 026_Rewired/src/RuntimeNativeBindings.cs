@@ -58,6 +58,25 @@ public abstract partial class RuntimeNativeBindings : Il2CppSystem.Object
     private static readonly nint NativeMethodInfoPtr_Method43;
     private static readonly nint NativeMethodInfoPtr_Method44;
 
+    static RuntimeNativeBindings()
+    {
+        Il2CppClassPointerStore<RuntimeNativeBindings>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "RuntimeNativeBindings");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuntimeNativeBindings>.NativeClassPtr);
+        // No token for the getters is known, so the four that members call are bound by name.
+        NativeMethodInfoPtr_get_DefaultInt32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeNativeBindings>.NativeClassPtr, false, "get_DefaultInt32", "System.Int32");
+        NativeMethodInfoPtr_get_AlternateInt32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeNativeBindings>.NativeClassPtr, false, "get_AlternateInt32", "System.Int32");
+        NativeMethodInfoPtr_get_PrimaryGuid = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeNativeBindings>.NativeClassPtr, false, "get_PrimaryGuid", "System.Guid");
+        NativeMethodInfoPtr_get_SecondaryGuid = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeNativeBindings>.NativeClassPtr, false, "get_SecondaryGuid", "System.Guid");
+    }
+
+    /// <summary>
+    /// Wraps an existing native object and does not run the native constructor.
+    /// </summary>
+    protected RuntimeNativeBindings(nint pointer)
+        : base(pointer)
+    {
+    }
+
     public static unsafe int DefaultInt32
     {
         [CallerCount(0)]

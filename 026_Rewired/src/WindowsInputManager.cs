@@ -8,10 +8,58 @@ using Application = UnityEngine.Application;
 
 public partial class WindowsInputManager : Rewired.PlatformInputManager
 {
+    static WindowsInputManager()
+    {
+        Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "WindowsInputManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr);
+    }
+
+    /// <summary>
+    /// Wraps an existing native object and does not run the native constructor.
+    /// </summary>
+    public WindowsInputManager(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
     public partial class InputMatching : Il2CppSystem.Object
     {
+        static InputMatching()
+        {
+            Il2CppClassPointerStore<InputMatching>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, "InputMatching");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputMatching>.NativeClassPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object and does not run the native constructor.
+        /// </summary>
+        public InputMatching(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         public sealed partial class NativeState : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_IlFFTYxLUrAqtzzXpHytioYwOvfJ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_JovvAXVdjjEfJKBSjTKoBNkjKTLD;
+
+            static NativeState()
+            {
+                Il2CppClassPointerStore<NativeState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputMatching>.NativeClassPtr, "NativeState");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeState>.NativeClassPtr);
+                NativeFieldInfoPtr_IlFFTYxLUrAqtzzXpHytioYwOvfJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeState>.NativeClassPtr, "IlFFTYxLUrAqtzzXpHytioYwOvfJ");
+                NativeFieldInfoPtr_JovvAXVdjjEfJKBSjTKoBNkjKTLD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeState>.NativeClassPtr, "JovvAXVdjjEfJKBSjTKoBNkjKTLD");
+            }
+
+            /// <summary>
+            /// Wraps an existing native object and does not run the native constructor.
+            /// </summary>
+            public NativeState(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
             public unsafe int PrimaryValue
             {
                 get

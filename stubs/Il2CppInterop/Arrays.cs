@@ -48,7 +48,8 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppStructArray(T[] array) : this(array.Length)
+        // The length is cast to long: an int argument would bind to the (IntPtr) constructor instead.
+        public Il2CppStructArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++)
                 this[i] = array[i];
@@ -74,7 +75,8 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppReferenceArray(T[] array) : this(array.Length)
+        // The length is cast to long: an int argument would bind to the (IntPtr) constructor instead.
+        public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++)
                 this[i] = array[i];

@@ -52,6 +52,7 @@ namespace Il2CppInterop.Runtime
             public uint Offset;
             public IntPtr StaticStorage;
             public int StaticSize;
+            public int ValueSize;
         }
 
         private static readonly object Gate = new object();
@@ -166,10 +167,10 @@ namespace Il2CppInterop.Runtime
             StaticCopy(field, value, sizeof(T), true);
         }
 
-        /// <summary>Reads a static field holding an object pointer.</summary>
+        /// <summary>Reads a static field through an untyped pointer: as many bytes as were last written to it.</summary>
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
         {
-            StaticCopy(field, value, IntPtr.Size, false);
+            StaticCopy(field, value, Field(field).ValueSize, false);
         }
 
         /// <summary>Writes a static field holding an object pointer: the wrappers pass the object itself.</summary>
@@ -193,7 +194,10 @@ namespace Il2CppInterop.Runtime
                     info.StaticSize = size;
                 }
                 if (set)
+                {
                     Buffer.MemoryCopy(value, (void*)info.StaticStorage, size, size);
+                    info.ValueSize = size;
+                }
                 else
                     Buffer.MemoryCopy((void*)info.StaticStorage, value, size, size);
             }

@@ -45,15 +45,36 @@ namespace Il2CppSystem
     }
 
     /// <summary>System.Delegate of the native runtime.</summary>
-    public class Delegate : Object
+    public unsafe class Delegate : Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Combine;
+        private static readonly IntPtr NativeMethodInfoPtr_Remove;
+
         static Delegate()
         {
             Il2CppClassPointerStore<Delegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Delegate");
+            NativeMethodInfoPtr_Combine = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Delegate>.NativeClassPtr, false, "Combine", "System.Delegate", "System.Delegate", "System.Delegate");
+            NativeMethodInfoPtr_Remove = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Delegate>.NativeClassPtr, false, "Remove", "System.Delegate", "System.Delegate", "System.Delegate");
         }
 
         public Delegate(IntPtr pointer) : base(pointer)
         {
+        }
+
+        /// <summary>The native delegate that calls a's targets, then b's.</summary>
+        public static Delegate Combine(Delegate a, Delegate b) => Invoke(NativeMethodInfoPtr_Combine, a, b);
+
+        /// <summary>The native delegate a without b's targets; null when nothing is left.</summary>
+        public static Delegate Remove(Delegate source, Delegate value) => Invoke(NativeMethodInfoPtr_Remove, source, value);
+
+        private static Delegate Invoke(IntPtr method, Delegate a, Delegate b)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result != IntPtr.Zero ? new Delegate(result) : null;
         }
     }
 

@@ -54,6 +54,11 @@ namespace UnityEngine
         public MonoBehaviour(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>A new native behaviour object, for subclasses declared with no constructor.</summary>
+        protected MonoBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
+        {
+        }
     }
 
     /// <summary>UnityEngine.ScriptableObject: a data asset.</summary>

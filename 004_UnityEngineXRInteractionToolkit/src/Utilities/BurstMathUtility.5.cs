@@ -15,6 +15,20 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
     {
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_Pointer;
+
+            private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+
+            private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_Vector3_byref_Vector3_byref_Vector3_0;
+
             /// <summary>
             /// Binds this wrapper to the native nested type "Scale_0000035D$BurstDirectCall". Field
             /// and method handles are resolved once, before first use.

@@ -245,8 +245,8 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
                 // static methods are invoked through the runtime.
                 IL2CPP.il2cpp_runtime_class_init(
                     Il2CppClassPointerStore<OrthogonalUpVectorBurstDirectCall>.NativeClassPtr);
-                // Fields are looked up by name rather than by token. The results are only stored
-                // here; they are not read in this class.
+                // Fields are looked up by name rather than by token. Pointer and DeferredCompilation,
+                // in the class's other piece, read them.
                 NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(
                     Il2CppClassPointerStore<OrthogonalUpVectorBurstDirectCall>.NativeClassPtr,
                     "Pointer");

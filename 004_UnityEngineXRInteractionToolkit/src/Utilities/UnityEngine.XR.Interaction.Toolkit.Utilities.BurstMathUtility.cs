@@ -16,7 +16,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
     // Namespace: UnityEngine.XR.Interaction.Toolkit.Utilities
     public unsafe abstract partial class BurstMathUtility : Il2CppSystem.Object
     {
-        public abstract partial class OrthogonalUpVector_0000034E_BurstDirectCall : Il2CppSystem.Object
+        public abstract partial class OrthogonalUpVectorBurstDirectCall : Il2CppSystem.Object
         {
             /// <summary>
             /// Native function pointer for the compiled up-vector routine; it is read fresh on
@@ -360,6 +360,21 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            static OrthogonalLookRotation_00000351_PostfixBurstDelegate()
+            {
+                // Delegate classes are not class-initialised: only their methods are looked up.
+                IntPtr classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "OrthogonalLookRotation_00000351$PostfixBurstDelegate");
+                Il2CppClassPointerStore<OrthogonalLookRotation_00000351_PostfixBurstDelegate>.NativeClassPtr = classPtr;
+                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664324);
+                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_float3_byref_float3_byref_quaternion_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664325);
+                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_float3_byref_float3_byref_quaternion_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664326);
+                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664327);
+            }
+
+            public OrthogonalLookRotation_00000351_PostfixBurstDelegate(IntPtr pointer) : base(pointer)
+            {
             }
         }
     }

@@ -8,6 +8,106 @@ namespace OBRIREX.OpenXR.CompositionLayer;
 public partial class CompositionLayer : MonoBehaviour
 {
 	/// <summary>
+	/// Nested types of the native class that the properties and the plain fields name; only their
+	/// layout is used here, as enums of the default int size and a struct read in place.
+	/// </summary>
+	public enum LayerType
+	{
+	}
+
+	public enum LayerShape
+	{
+	}
+
+	public enum Visibility
+	{
+	}
+
+	public struct CustomRectsType
+	{
+	}
+
+	/// <summary>
+	/// The native nested LayerTextures class, wrapped by the interop layer from a pointer.
+	/// </summary>
+	public class LayerTextures : Il2CppSystem.Object
+	{
+		static LayerTextures()
+		{
+			Il2CppClassPointerStore<LayerTextures>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "LayerTextures");
+		}
+
+		public LayerTextures(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_CylinderUnderlayMeshName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_QuadUnderlayMeshName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_FallbackMeshName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_layerType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_compositionDepth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_layerShape;
+
+	private static readonly IntPtr NativeFieldInfoPtr_layerVisibility;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_QuadWidth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_QuadHeight;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_CylinderHeight;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_CylinderArcLength;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_CylinderRadius;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_CylinderAngleOfArc;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isDynamicLayer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isExternalSurface;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isCustomRects;
+
+	private static readonly IntPtr NativeFieldInfoPtr_customRects;
+
+	private static readonly IntPtr NativeFieldInfoPtr_externalSurfaceWidth;
+
+	private static readonly IntPtr NativeFieldInfoPtr_externalSurfaceHeight;
+
+	private static readonly IntPtr NativeFieldInfoPtr_applyColorScaleBias;
+
+	private static readonly IntPtr NativeFieldInfoPtr_solidEffect;
+
+	private static readonly IntPtr NativeFieldInfoPtr_colorScale;
+
+	private static readonly IntPtr NativeFieldInfoPtr_colorBias;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isProtectedSurface;
+
+	private static readonly IntPtr NativeFieldInfoPtr_texture;
+
+	private static readonly IntPtr NativeFieldInfoPtr_textureRight;
+
+	private static readonly IntPtr NativeFieldInfoPtr_renderPriority;
+
+	private static readonly IntPtr NativeFieldInfoPtr__isRenderPriorityChanged_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr_trackingOrigin;
+
+	private static readonly IntPtr NativeFieldInfoPtr_generatedUnderlayMesh;
+
+	private static readonly IntPtr NativeFieldInfoPtr_generatedUnderlayMeshRenderer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_generatedUnderlayMeshFilter;
+
+	/// <summary>
 	/// Each static string property reads or writes the static field in the IL2CPP runtime itself,
 	/// so a value set here is seen by native code and by every instance; nothing is cached on the
 	/// managed side.
@@ -510,6 +610,47 @@ public partial class CompositionLayer : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_generatedUnderlayMeshFilter), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	/// <summary>
+	/// The class must be resolved and initialised before its fields are looked up by native name.
+	/// </summary>
+	static CompositionLayer()
+	{
+		Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("OBRIREX.OpenXR.dll", "OBRIREX.OpenXR.CompositionLayer", "CompositionLayer");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr);
+		NativeFieldInfoPtr_CylinderUnderlayMeshName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "CylinderUnderlayMeshName");
+		NativeFieldInfoPtr_QuadUnderlayMeshName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "QuadUnderlayMeshName");
+		NativeFieldInfoPtr_FallbackMeshName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "FallbackMeshName");
+		NativeFieldInfoPtr_layerType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "layerType");
+		NativeFieldInfoPtr_compositionDepth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "compositionDepth");
+		NativeFieldInfoPtr_layerShape = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "layerShape");
+		NativeFieldInfoPtr_layerVisibility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "layerVisibility");
+		NativeFieldInfoPtr_m_QuadWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "m_QuadWidth");
+		NativeFieldInfoPtr_m_QuadHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "m_QuadHeight");
+		NativeFieldInfoPtr_m_CylinderHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "m_CylinderHeight");
+		NativeFieldInfoPtr_m_CylinderArcLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "m_CylinderArcLength");
+		NativeFieldInfoPtr_m_CylinderRadius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "m_CylinderRadius");
+		NativeFieldInfoPtr_m_CylinderAngleOfArc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "m_CylinderAngleOfArc");
+		NativeFieldInfoPtr_isDynamicLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "isDynamicLayer");
+		NativeFieldInfoPtr_isExternalSurface = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "isExternalSurface");
+		NativeFieldInfoPtr_isCustomRects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "isCustomRects");
+		NativeFieldInfoPtr_customRects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "customRects");
+		NativeFieldInfoPtr_externalSurfaceWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "externalSurfaceWidth");
+		NativeFieldInfoPtr_externalSurfaceHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "externalSurfaceHeight");
+		NativeFieldInfoPtr_applyColorScaleBias = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "applyColorScaleBias");
+		NativeFieldInfoPtr_solidEffect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "solidEffect");
+		NativeFieldInfoPtr_colorScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "colorScale");
+		NativeFieldInfoPtr_colorBias = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "colorBias");
+		NativeFieldInfoPtr_isProtectedSurface = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "isProtectedSurface");
+		NativeFieldInfoPtr_texture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "texture");
+		NativeFieldInfoPtr_textureRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "textureRight");
+		NativeFieldInfoPtr_renderPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "renderPriority");
+		NativeFieldInfoPtr__isRenderPriorityChanged_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "<isRenderPriorityChanged>k__BackingField");
+		NativeFieldInfoPtr_trackingOrigin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "trackingOrigin");
+		NativeFieldInfoPtr_generatedUnderlayMesh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "generatedUnderlayMesh");
+		NativeFieldInfoPtr_generatedUnderlayMeshRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "generatedUnderlayMeshRenderer");
+		NativeFieldInfoPtr_generatedUnderlayMeshFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositionLayer>.NativeClassPtr, "generatedUnderlayMeshFilter");
 	}
 
 	/// <summary>

@@ -20,7 +20,7 @@ public class IHoverHandler : Il2CppObjectBase
         *args = IL2CPP.Il2CppObjectBaseToPtr(eventData);
         // The stored method is abstract, so the override on this object's own class is looked up
         // before invoking.
-        IntPtr result = (exception = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnHover_Public_Abstract_Virtual_New_Void_RaycastEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception));
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnHover_Public_Abstract_Virtual_New_Void_RaycastEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Errors raised in the handler come back as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -6,6 +6,98 @@ namespace OBRIREX.OpenXR.Tracker
 {
 	public partial class ObrirexXRTracker : OpenXRInteractionFeature
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerActionMap15;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerActionMap16;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerActionMap17;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerActionMap18;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerActionMap19;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage4;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage5;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage6;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage7;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage8;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage9;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage10;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage11;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage12;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage13;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage14;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage15;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage16;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage17;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage18;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerUsage19;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath4;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath5;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath6;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath7;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath8;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath9;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath10;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath11;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath12;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath13;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath14;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath15;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath16;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath17;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath18;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerPath19;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kUltimateTrackerSN0;
+
 		/// <summary>
 		/// Each property in this class wraps one static string field of the native class and keeps
 		/// no managed copy. Every get and every set goes straight to native memory, so a value read

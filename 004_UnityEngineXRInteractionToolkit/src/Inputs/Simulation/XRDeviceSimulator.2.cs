@@ -18,10 +18,6 @@ namespace UnityEngine.XR.Interaction.Toolkit.Inputs.Simulation
 		/// so its meaning depends on code beyond these fields.
 		/// </summary>
 		public bool m_RightHandIsTracked;
-		public XRDeviceSimulator.TransformationMode mouseTransformationMode { get; set; }
-		public bool negateMode { get; set; }
-		public XRDeviceSimulator.Axis2DTargets axis2DTargets { get; set; }
-		public static XRDeviceSimulator instance { get; set; }
 		public XRDeviceSimulator.TargetedDevices m_TargetedDeviceInput;
 		public XRDeviceSimulator.DeviceMode m_DeviceMode;
 		/// <summary>

@@ -76,5 +76,47 @@ namespace UnityEngine.XR.Interaction.Toolkit.Inputs.Simulation
 		private XRDeviceSimulator.TargetedDevices targetedDeviceInput { get; set; }
 
 		public XRDeviceSimulator.DeviceMode deviceMode { get; set; }
+
+		/// <summary>
+		/// What mouse movement does to the manipulated device.
+		/// </summary>
+		public enum TransformationMode
+		{
+			Translate,
+			Rotate,
+		}
+
+		/// <summary>
+		/// Which 2D inputs the keyboard axis drives; flags, so several can be driven at once.
+		/// </summary>
+		[System.Flags]
+		public enum Axis2DTargets
+		{
+			None = 0,
+			Position = 1 << 0,
+			Primary2DAxis = 1 << 1,
+			Secondary2DAxis = 1 << 2,
+		}
+
+		/// <summary>
+		/// Which devices the input is sent to; flags, so both hands can be moved together.
+		/// </summary>
+		[System.Flags]
+		public enum TargetedDevices
+		{
+			None = 0,
+			FPS = 1 << 0,
+			LeftDevice = 1 << 1,
+			RightDevice = 1 << 2,
+		}
+
+		/// <summary>
+		/// Whether controllers or tracked hands are simulated.
+		/// </summary>
+		public enum DeviceMode
+		{
+			Controller,
+			Hand,
+		}
 	}
 }

@@ -24,6 +24,27 @@ public partial class SmtpClient : Object
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_Authenticate_Private_Void_String_String_0;
 
+    /// <summary>
+    /// Binds the class and its four methods before first use. No token of these methods is known,
+    /// so each is bound by name and parameter types.
+    /// </summary>
+    static SmtpClient()
+    {
+        Il2CppClassPointerStore<SmtpClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.Net.Mail", "SmtpClient");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SmtpClient>.NativeClassPtr);
+        NativeMethodInfoPtr_InitiateSecureConnection_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SmtpClient>.NativeClassPtr, false, "InitiateSecureConnection", "System.Void");
+        NativeMethodInfoPtr_Authenticate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SmtpClient>.NativeClassPtr, false, "Authenticate", "System.Void");
+        NativeMethodInfoPtr_ThrowIfError_Private_Void_SmtpResponse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SmtpClient>.NativeClassPtr, false, "ThrowIfError", "System.Void", "System.Net.Mail.SmtpResponse");
+        NativeMethodInfoPtr_Authenticate_Private_Void_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SmtpClient>.NativeClassPtr, false, "Authenticate", "System.Void", "System.String", "System.String");
+    }
+
+    /// <summary>
+    /// Wraps an existing native object without running its constructor.
+    /// </summary>
+    public SmtpClient(nint pointer) : base(pointer)
+    {
+    }
+
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 291653, RefRangeEnd = 291654, XrefRangeStart = 291631, XrefRangeEnd = 291653, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void InitiateSecureConnection()

@@ -6,6 +6,26 @@ namespace Il2CppSystem.Net.Sockets
 {
     public partial class Socket : Object
     {
+        private static readonly nint NativeMethodInfoPtr_ReplaceHandleIfNecessaryAfterFailedConnect_Internal_Void_0;
+
+        /// <summary>
+        /// Binds the class and the method before first use; no token of the method is known, so it
+        /// is bound by name.
+        /// </summary>
+        static Socket()
+        {
+            Il2CppClassPointerStore<Socket>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.Net.Sockets", "Socket");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Socket>.NativeClassPtr);
+            NativeMethodInfoPtr_ReplaceHandleIfNecessaryAfterFailedConnect_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "ReplaceHandleIfNecessaryAfterFailedConnect", "System.Void");
+        }
+
+        /// <summary>
+        /// Wraps an existing native object without running its constructor.
+        /// </summary>
+        public Socket(nint pointer) : base(pointer)
+        {
+        }
+
         [CallerCount(287)]
         [CachedScanResults(RefRangeStart = 1452, RefRangeEnd = 1739, XrefRangeStart = 1452, XrefRangeEnd = 1739, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void ReplaceHandleIfNecessaryAfterFailedConnect()

@@ -96,8 +96,8 @@ public class MessagePool : Il2CppSystem.Object
 		nint ptr;
 		nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Obtain_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		// The pointer becomes T through the interop generic conversion, taken as a weak reference.
-		return IL2CPP.PointerToValueGeneric<T>(num, valueTypeWasBoxed: false, isWeakRef: true);
+		// The result is an object pointer, not a field pointer; a value-type result would come boxed.
+		return IL2CPP.PointerToValueGeneric<T>(num, false, true);
 	}
 
 	[CallerCount(0)]

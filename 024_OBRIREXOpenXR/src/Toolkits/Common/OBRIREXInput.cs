@@ -390,9 +390,8 @@ namespace OBRIREX.OpenXR.Toolkits.Common
         /// <returns>Return true if input actions are initialized.</returns>
         private static bool CheckInitialize()
         {
-            // Always reports not ready. Every public query above therefore takes its early-return
-            // path and yields defaults and false.
-            return false;
+            if (!isInitInputActions) { Initialized(); }
+            return isInitInputActions;
         }
         /// <summary>
         /// Cache target input actions.

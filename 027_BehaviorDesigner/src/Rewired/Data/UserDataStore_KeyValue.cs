@@ -12,10 +12,51 @@ namespace Rewired.Data;
 
 public partial class UserDataStore_KeyValue : UserDataStore
 {
+	static UserDataStore_KeyValue()
+	{
+		// The nested classes look themselves up under this class pointer, so it is set here first.
+		Il2CppClassPointerStore<UserDataStore_KeyValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Rewired.Data", "UserDataStore_KeyValue");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UserDataStore_KeyValue>.NativeClassPtr);
+	}
+
+	public UserDataStore_KeyValue(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	public partial class ControllerAssignmentSaveInfo : Il2CppSystem.Object
 	{
+		static ControllerAssignmentSaveInfo()
+		{
+			// JoystickInfo and PlayerInfo look themselves up under this class pointer.
+			Il2CppClassPointerStore<ControllerAssignmentSaveInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserDataStore_KeyValue>.NativeClassPtr, "ControllerAssignmentSaveInfo");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerAssignmentSaveInfo>.NativeClassPtr);
+		}
+
+		public ControllerAssignmentSaveInfo(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public partial class PlayerInfo : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr_hasMouse;
+
+			private static readonly nint NativeFieldInfoPtr_joysticks;
+
+			static PlayerInfo()
+			{
+				Il2CppClassPointerStore<PlayerInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerAssignmentSaveInfo>.NativeClassPtr, "PlayerInfo");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerInfo>.NativeClassPtr);
+				NativeFieldInfoPtr_hasMouse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerInfo>.NativeClassPtr, "hasMouse");
+				NativeFieldInfoPtr_joysticks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerInfo>.NativeClassPtr, "joysticks");
+			}
+
+			public PlayerInfo(IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
 			public unsafe bool hasMouse
 			{
 				get
@@ -362,5 +403,16 @@ public partial class UserDataStore_KeyValue : UserDataStore
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__LoadJoystickAssignmentsNow_b__1_Internal_Boolean_JoystickAssignmentHistoryInfo_0;
+
+		static __c__DisplayClass71_1()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass71_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserDataStore_KeyValue>.NativeClassPtr, "<>c__DisplayClass71_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass71_1>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass71_1(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

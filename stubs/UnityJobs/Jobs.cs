@@ -1,0 +1,6 @@
+// Stand-in for the Unity Jobs namespace Unity.Jobs, named in usings only.
+namespace Unity.Jobs
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
