@@ -20,6 +20,19 @@ public static class RoomIdConversion
     
     private static readonly IntPtr NativeMethodInfoPtr_Hash16_Private_Static_UInt16_String_0;
 
+    /// <summary>
+    /// No token of the three methods is in the project, so they are found by name and signature. A
+    /// static class cannot key the class pointer store, so the class pointer stays a local.
+    /// </summary>
+    static RoomIdConversion()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("DissonanceVoip.dll", "Dissonance", "RoomIdConversion");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToRoomId", "System.UInt16", "System.String");
+        NativeMethodInfoPtr_ToRoomId_Public_Static_UInt16_RoomName_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToRoomId", "System.UInt16", "Dissonance.RoomName");
+        NativeMethodInfoPtr_Hash16_Private_Static_UInt16_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Hash16", "System.UInt16", "System.String");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 904729, XrefRangeEnd = 904730, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe ushort ToRoomId(this string name)

@@ -23,9 +23,9 @@ public sealed partial class GenericMethodPointers : Il2CppSystem.Object
         /// </summary>
         internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(
             (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-                ((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(
+                new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(
                     GenericMethodPointers.co,
-                    Il2CppClassPointerStore<GenericMethodPointers>.NativeClassPtr)))
+                    Il2CppClassPointerStore<GenericMethodPointers>.NativeClassPtr))
                 .MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] {
                     Il2CppSystem.Type.internal_from_handle(
                         Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(
@@ -39,9 +39,9 @@ public sealed partial class GenericMethodPointers : Il2CppSystem.Object
     {
         internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(
             (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-                ((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(
+                new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(
                     GenericMethodPointers.cp,
-                    Il2CppClassPointerStore<GenericMethodPointers>.NativeClassPtr)))
+                    Il2CppClassPointerStore<GenericMethodPointers>.NativeClassPtr))
                 .MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] {
                     Il2CppSystem.Type.internal_from_handle(
                         Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(

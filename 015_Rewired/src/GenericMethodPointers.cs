@@ -1,9 +1,8 @@
 public sealed partial class GenericMethodPointers : global::Il2CppSystem.Object
 {
 	/// <summary>
-	/// These field and method pointers are static readonly and are never assigned in the code
-	/// shown, so every invoke depends on them having been filled in before the first call; a zero
-	/// method pointer passed to il2cpp_runtime_invoke does not name a method.
+	/// These field and method pointers are static readonly; the static constructor binds the ones
+	/// that members call, and the rest stay zero, since no member reads them.
 	/// </summary>
 	private static readonly global::System.IntPtr NativeFieldInfoPtr_Field01;
 	private static readonly global::System.IntPtr NativeFieldInfoPtr_Field02;
@@ -183,6 +182,33 @@ public sealed partial class GenericMethodPointers : global::Il2CppSystem.Object
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_OnDispose;
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_DisposeInternal;
+
+	/// <summary>
+	/// The open generic methods that PrimaryMethodPointer and SecondaryMethodPointer close. Neither
+	/// their tokens nor their native names are anywhere in the project, so nothing binds them.
+	/// </summary>
+	private static readonly global::System.IntPtr co;
+	private static readonly global::System.IntPtr cp;
+
+	/// <summary>
+	/// Binds the class and the three methods that the members below call. No token for them is
+	/// known, so they are bound by name and signature.
+	/// </summary>
+	static GenericMethodPointers()
+	{
+		global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GenericMethodPointers>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "GenericMethodPointers");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GenericMethodPointers>.NativeClassPtr);
+		GenericMethodPointers.NativeMethodInfoPtr_AddControllerStatusChanged = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GenericMethodPointers>.NativeClassPtr, false, "AddControllerStatusChanged", "System.Void", "System.Action<Rewired.ControllerStatusChangedEventArgs>");
+		GenericMethodPointers.NativeMethodInfoPtr_RemoveControllerStatusChanged = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GenericMethodPointers>.NativeClassPtr, false, "RemoveControllerStatusChanged", "System.Void", "System.Action<Rewired.ControllerStatusChangedEventArgs>");
+		GenericMethodPointers.NativeMethodInfoPtr_AddControllerAssignmentChanged = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<GenericMethodPointers>.NativeClassPtr, false, "AddControllerAssignmentChanged", "System.Void", "System.Action<Rewired.ControllerType,System.Int32>");
+	}
+
+	/// <summary>
+	/// Wraps an existing native object and does not run the native constructor.
+	/// </summary>
+	public GenericMethodPointers(global::System.IntPtr pointer) : base(pointer)
+	{
+	}
 
 	/// <summary>
 	/// Adds a managed callback to the native notices raised when a controller connects or

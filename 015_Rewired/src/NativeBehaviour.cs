@@ -8,10 +8,62 @@ using Il2CppInterop.Runtime.Runtime;
 
 public sealed partial class InteropWrappers : Il2CppSystem.Object
 {
+    static InteropWrappers()
+    {
+        Il2CppClassPointerStore<InteropWrappers>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "InteropWrappers");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InteropWrappers>.NativeClassPtr);
+    }
+
+    /// <summary>
+    /// Wraps an existing native object and does not run the native constructor.
+    /// </summary>
+    public InteropWrappers(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public partial class ProxyTypes : Il2CppSystem.Object
     {
+        static ProxyTypes()
+        {
+            Il2CppClassPointerStore<ProxyTypes>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InteropWrappers>.NativeClassPtr, "ProxyTypes");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ProxyTypes>.NativeClassPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object and does not run the native constructor.
+        /// </summary>
+        public ProxyTypes(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public partial class NativeBehaviour : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr_KuHKldRbkYqOxLzQdOdHGWhwbHLE_Internal_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_OVSBjVjnQvcgjKCJMlNGevEOAptj_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_VDjwiQcEaCwJeAFFpfsHncZrfubd_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_fzSCplCPnZbQEZQUgchXULgJlqqV_Internal_Void_0;
+
+            static NativeBehaviour()
+            {
+                Il2CppClassPointerStore<NativeBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ProxyTypes>.NativeClassPtr, "NativeBehaviour");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeBehaviour>.NativeClassPtr);
+                // No token for these methods is known, so they are bound by name and signature.
+                NativeMethodInfoPtr_KuHKldRbkYqOxLzQdOdHGWhwbHLE_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBehaviour>.NativeClassPtr, false, "KuHKldRbkYqOxLzQdOdHGWhwbHLE", "System.Boolean");
+                NativeMethodInfoPtr_OVSBjVjnQvcgjKCJMlNGevEOAptj_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBehaviour>.NativeClassPtr, false, "OVSBjVjnQvcgjKCJMlNGevEOAptj", "System.Void");
+                NativeMethodInfoPtr_VDjwiQcEaCwJeAFFpfsHncZrfubd_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBehaviour>.NativeClassPtr, false, "VDjwiQcEaCwJeAFFpfsHncZrfubd", "System.Void");
+                NativeMethodInfoPtr_fzSCplCPnZbQEZQUgchXULgJlqqV_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBehaviour>.NativeClassPtr, false, "fzSCplCPnZbQEZQUgchXULgJlqqV", "System.Void");
+            }
+
+            /// <summary>
+            /// Wraps an existing native object and does not run the native constructor.
+            /// </summary>
+            public NativeBehaviour(IntPtr pointer) : base(pointer)
+            {
+            }
+
             [CallerCount(2)]
             [CachedScanResults(RefRangeStart = 317044, RefRangeEnd = 317046, XrefRangeStart = 317040, XrefRangeEnd = 317044, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool CheckState()

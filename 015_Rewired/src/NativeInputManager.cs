@@ -5,8 +5,59 @@ using Il2CppSystem.Xml;
 
 public partial class NativeInputManager : Rewired.PlatformInputManager
 {
+    static NativeInputManager()
+    {
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::NativeInputManager>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "NativeInputManager");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::NativeInputManager>.NativeClassPtr);
+    }
+    
+    /// <summary>
+    /// Wraps an existing native object without creating one.
+    /// </summary>
+    public NativeInputManager(global::System.IntPtr pointer) : 
+            base(pointer)
+    {
+    }
+    
+    /// <summary>
+    /// The native event that ItemContainer dispatches to its entries.
+    /// </summary>
+    public class InputEvent : Il2CppSystem.Object
+    {
+        static InputEvent()
+        {
+            // The native nested class is named as DispatchEvent's parameter type names it.
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::NativeInputManager.InputEvent>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::NativeInputManager>.NativeClassPtr, "oVUyOLUvUEGkvZsIaWwEHqTEUPNh");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::NativeInputManager.InputEvent>.NativeClassPtr);
+        }
+        
+        /// <summary>
+        /// Wraps an existing native object without creating one.
+        /// </summary>
+        public InputEvent(global::System.IntPtr pointer) : 
+                base(pointer)
+        {
+        }
+    }
+    
     public partial class ItemContainer : Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_dtcamwdVJwgTbbSotFQGTTLqtrHGA;
+        
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_xchRyMafRFCUrMjxwYfMQeoJJoEj_Public_get_Int32_0;
+        
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_DzODbtlLrzaxZAnztvdHkpfOWwEu_Public_Void_oVUyOLUvUEGkvZsIaWwEHqTEUPNh_0;
+        
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_NGJITJGFZCFZDLYbInowMoCVsSSi_Public_Boolean_oVUyOLUvUEGkvZsIaWwEHqTEUPNh_YiuxBCZaqVLXpOLWvdpUivYUZoEA_0;
+        
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_paieoXAyWrPtcGzOItpsdqOtVngO_Public_IEnumerable_1_IWSglNMsKKXCXIszFMVrWJKGqpOx_oVUyOLUvUEGkvZsIaWwEHqTEUPNh_YiuxBCZaqVLXpOLWvdpUivYUZoEA_0;
+        
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_JbyIHaFlDmpaiaboLgZDfJohHOyDb_Public_Int32_IWSglNMsKKXCXIszFMVrWJKGqpOx_0;
+        
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_RCxkcyquIqdZNElUqBTwiIGQKmly_Private_Void_Int32_Int32_0;
+        
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(3)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 319966, RefRangeEnd = 319969, XrefRangeStart = 319948, XrefRangeEnd = 319966, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void DispatchEvent(global::NativeInputManager.InputEvent a)

@@ -103,4 +103,17 @@ namespace Il2CppSystem
         {
         }
     }
+
+    /// <summary>System.Action`2 of the native runtime.</summary>
+    public class Action<T1, T2> : MulticastDelegate
+    {
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = IL2CPP.MakeGenericClass(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`2"), new[] { Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr });
+        }
+
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

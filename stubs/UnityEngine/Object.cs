@@ -18,15 +18,32 @@ namespace UnityEngine
     }
 
     /// <summary>UnityEngine.Component: an object attached to a game object.</summary>
-    public class Component : Object
+    public unsafe class Component : Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Public_Component_Type_0;
+
         static Component()
         {
             Il2CppClassPointerStore<Component>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Component");
+            NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
         }
 
         public Component(IntPtr pointer) : base(pointer)
         {
+        }
+
+        /// <summary>
+        /// The game object's component of type T, or null; asked of the native side by T's type
+        /// object, as the runtime does for classes it did not generate the generic method for.
+        /// </summary>
+        public T GetComponent<T>() where T : Component
+        {
+            void** args = stackalloc void*[1];
+            args[0] = (void*)Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)).Pointer;
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetComponent_Public_Component_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(result);
         }
     }
 

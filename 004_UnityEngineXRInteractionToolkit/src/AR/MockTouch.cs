@@ -163,6 +163,9 @@ namespace UnityEngine.XR.Interaction.Toolkit.AR
 			// below is made against it; the assembly, namespace and type names must match the
 			// native metadata exactly.
 			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MockTouch>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.XR.Interaction.Toolkit.dll", "UnityEngine.XR.Interaction.Toolkit.AR", "MockTouch");
+			// The native static constructor must run before s_Fields is read, as in the folder's
+			// other wrappers.
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MockTouch>.NativeClassPtr);
 			NativeFieldInfoPtr_s_Fields = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MockTouch>.NativeClassPtr, "s_Fields");
 			NativeFieldInfoPtr_m_Touch = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MockTouch>.NativeClassPtr, "m_Touch");
 			// Methods are resolved by metadata token rather than by name, so these numbers are

@@ -17,5 +17,12 @@ namespace UnityEngine.XR.Interaction.Toolkit.Interactors {
         public static string k_CanSelectDeprecated;
         public static string k_RequireSelectExclusiveDeprecated;
         public static string k_StartManualInteractionDeprecated;
+
+        /// <summary>
+        /// Wraps an existing native interactor; the event payloads' interactor getter builds one
+        /// through the object pool.
+        /// </summary>
+        public XRBaseInteractor(System.IntPtr pointer) : base(pointer) {
+        }
     }
 }

@@ -6,6 +6,26 @@ namespace Rewired
 {
 	public sealed partial class ControllerElementIdentifier : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Rewired_Internal_Glyphs_IAxisGlyphKeySource_get_negativeKey_Private_Virtual_Final_New_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Rewired_Internal_Glyphs_IAxisGlyphKeySource_set_negativeKey_Private_Virtual_Final_New_set_Void_String_0;
+
+		static ControllerElementIdentifier()
+		{
+			Il2CppClassPointerStore<ControllerElementIdentifier>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerElementIdentifier");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerElementIdentifier>.NativeClassPtr);
+			// No token for the accessors is known, so they are bound by their explicit interface names.
+			NativeMethodInfoPtr_Rewired_Internal_Glyphs_IAxisGlyphKeySource_get_negativeKey_Private_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerElementIdentifier>.NativeClassPtr, false, "Rewired.Internal.Glyphs.IAxisGlyphKeySource.get_negativeKey", "System.String");
+			NativeMethodInfoPtr_Rewired_Internal_Glyphs_IAxisGlyphKeySource_set_negativeKey_Private_Virtual_Final_New_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerElementIdentifier>.NativeClassPtr, false, "Rewired.Internal.Glyphs.IAxisGlyphKeySource.set_negativeKey", "System.Void", "System.String");
+		}
+
+		/// <summary>
+		/// Wraps an existing native object and does not run the native constructor.
+		/// </summary>
+		public ControllerElementIdentifier(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe global::System.String NegativeKey
 		{
 			[CallerCount(0)]

@@ -21,8 +21,19 @@ namespace Crosstales.BWF.Filter;
 
 public partial class BadWordFilter : BaseFilter
 {
+	[ObfuscatedName("Crosstales.BWF.Filter.BadWordFilter/<>c__DisplayClass22_1")]
 	public sealed partial class __c__DisplayClass22_1 : Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__7;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__12;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__15;
+
+		private static readonly IntPtr NativeFieldInfoPtr___9__22;
+
 		/// <summary>
 		/// Getter and setter read the field's offset from the native field info on every access, so
 		/// the managed type never hard-codes a layout; the same pattern repeats for each cached
@@ -109,6 +120,29 @@ public partial class BadWordFilter : BaseFilter
 				IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__22), Il2CppObjectBaseToPtr(value));
 			}
+		}
+
+		/// <summary>
+		/// The nested class is looked up under BadWordFilter by its native name, and the cached
+		/// delegate fields by theirs, before any accessor above reads an offset.
+		/// </summary>
+		static __c__DisplayClass22_1()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BadWordFilter>.NativeClassPtr, "<>c__DisplayClass22_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr);
+			NativeFieldInfoPtr___9__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr, "<>9__3");
+			NativeFieldInfoPtr___9__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr, "<>9__7");
+			NativeFieldInfoPtr___9__12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr, "<>9__12");
+			NativeFieldInfoPtr___9__15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr, "<>9__15");
+			NativeFieldInfoPtr___9__22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_1>.NativeClassPtr, "<>9__22");
+		}
+
+		/// <summary>
+		/// Wraps an existing native object without running the native constructor.
+		/// </summary>
+		public __c__DisplayClass22_1(IntPtr pointer)
+			: base(pointer)
+		{
 		}
 	}
 
@@ -216,5 +250,22 @@ public partial class BadWordFilter : BaseFilter
 			: base(pointer)
 		{
 		}
+	}
+
+	/// <summary>
+	/// Registers the outer class that both nested closures are looked up under.
+	/// </summary>
+	static BadWordFilter()
+	{
+		Il2CppClassPointerStore<BadWordFilter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Crosstales.BWF.Filter", "BadWordFilter");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BadWordFilter>.NativeClassPtr);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running its constructor.
+	/// </summary>
+	public BadWordFilter(IntPtr pointer)
+		: base(pointer)
+	{
 	}
 }

@@ -8,6 +8,23 @@ namespace Rewired.Utils.Classes.Data
 {
 	public sealed partial class SerializedObject : Il2CppSystem.Object
 	{
+		// The open generic method that MethodPointerCache closes. Neither its token nor its native
+		// name is anywhere in the project, so nothing binds it.
+		private static readonly nint ge;
+
+		static SerializedObject()
+		{
+			Il2CppClassPointerStore<SerializedObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "SerializedObject");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SerializedObject>.NativeClassPtr);
+		}
+
+		/// <summary>
+		/// Wraps an existing native object and does not run the native constructor.
+		/// </summary>
+		public SerializedObject(nint pointer) : base(pointer)
+		{
+		}
+
 		private sealed class MethodPointerCache<T>
 		{
 			/// <summary>
