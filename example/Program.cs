@@ -1,5 +1,7 @@
 using System;
+using Il2CppInterop.Runtime;
 using Pathfinding;
+using Photon.Bolt;
 using UnityEngine;
 
 // The host's part for the plain-logic jobs: call A*'s geometry and colour helpers on made-up input.
@@ -19,3 +21,18 @@ Console.WriteLine($"MapTo 5 from [0,10] to [100,200]: {AstarMath.MapTo(0, 10, 10
 Console.WriteLine($"FormatBytesBinary(10): {AstarMath.FormatBytesBinary(10)}");
 Console.WriteLine($"IntToColor(41): {AstarMath.IntToColor(41, 1)}");
 Console.WriteLine($"HSVToRGB(1/3, 1, 1): {AstarMath.HSVToRGB(1f / 3f, 1, 1)}");
+
+// The host's part for the wrapper jobs. The stand-in runtime needs no start call: the first lookup builds
+// it. The host plays the native side: it gives the entity lookup's Count its body, as the game's runtime would.
+IntPtr lookupClass = Il2CppClassPointerStore<EntityLookup>.NativeClassPtr;
+unsafe
+{
+    IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(lookupClass, 100663735), (obj, args) => IL2CPP.il2cpp_value_box<int>(Il2CppClassPointerStore<int>.NativeClassPtr, 3));
+}
+var lookup = new EntityLookup(IL2CPP.il2cpp_object_new(lookupClass));
+Console.WriteLine($"EntityLookup.Count from the native body: {lookup.Count}");
+
+// A cloth collider pair keeps its two sphere colliders in native fields.
+var pair = new ClothSphereColliderPair();
+pair.first = new SphereCollider(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SphereCollider>.NativeClassPtr));
+Console.WriteLine($"ClothSphereColliderPair.first set: {pair.first != null}, second set: {pair.second != null}");

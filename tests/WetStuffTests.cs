@@ -1,6 +1,7 @@
 using System;
 using GalsaNo.WetStuff;
 using GalsaNo.WetStuff.Timeline;
+using GalsaNo.WetStuff.Timeline.Mixers;
 using GalsaNo.WetStuff.Timeline.Saturation;
 using GalsaNo.WetStuff.Timeline.Settings;
 using Il2CppInterop.Runtime;
@@ -49,6 +50,23 @@ namespace Game.Tests
             IntPtr faulty = IL2CPP.GetIl2CppClass("Test.dll", "Wet", "FaultyMixer");
             IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(faulty, 100663984), (o, a) => throw new InvalidOperationException("no decal"));
             Assert.Equal("no decal", Assert.Throws<Il2CppException>(() => new Mixer(IL2CPP.il2cpp_object_new(faulty)).GetState(null)).InnerException.Message);
+        }
+    
+
+        [Fact]
+        public void GenericMixerStartRunsOnTheClosedNativeClass()
+        {
+            // BaseMixer<float> is BaseMixer`1 closed over System.Single; Start is found on the object's class.
+            IntPtr closed = Il2CppClassPointerStore<BaseMixer<float>>.NativeClassPtr;
+            Assert.NotEqual(IL2CPP.GetIl2CppClass(Asm, "GalsaNo.WetStuff.Timeline.Mixers", "BaseMixer`1"), closed);
+            var mixer = new BaseMixer<float>(IL2CPP.il2cpp_object_new(closed));
+            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(closed, 100663989), (o, a) =>
+            {
+                *(bool*)((byte*)o + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(closed, "_started"))) = true;
+                return IntPtr.Zero;
+            });
+            mixer.Start();
+            Assert.True(mixer._started);
         }
     }
 }

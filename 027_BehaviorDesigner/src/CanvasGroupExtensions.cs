@@ -11,6 +11,19 @@ public static class CanvasGroupExtensions
 
 	private static readonly IntPtr NativeMethodInfoPtr_Show_Public_Static_Void_CanvasGroup_0;
 
+	/// <summary>
+	/// Resolves the native class and both methods; no token for them is in the project, so they are
+	/// bound by name and signature. A static class cannot key the class-pointer store, so the class
+	/// pointer stays local.
+	/// </summary>
+	static CanvasGroupExtensions()
+	{
+		IntPtr classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CanvasGroupExtensions");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+		CanvasGroupExtensions.NativeMethodInfoPtr_Hide_Public_Static_Void_CanvasGroup_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Hide", "System.Void", "UnityEngine.CanvasGroup");
+		CanvasGroupExtensions.NativeMethodInfoPtr_Show_Public_Static_Void_CanvasGroup_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Show", "System.Void", "UnityEngine.CanvasGroup");
+	}
+
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(5)]
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 116247, RefRangeEnd = 116252, XrefRangeStart = 116226, XrefRangeEnd = 116247, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void Hide(this CanvasGroup canvasGroup)

@@ -16,10 +16,127 @@ using Rewired.Platforms;
 using Rewired.ControllerExtensions;
 namespace Rewired {
     public sealed partial class Player : global::Il2CppSystem.Object {
+        static Player()
+        {
+            Il2CppClassPointerStore<Player>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "Player");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player>.NativeClassPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object and does not run the native constructor.
+        /// </summary>
+        public Player(nint pointer) : base(pointer)
+        {
+        }
+
         public sealed partial class ControllerHelper : global::Il2CppSystem.Object
         {
+            static ControllerHelper()
+            {
+                Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player>.NativeClassPtr, "ControllerHelper");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr);
+            }
+
+            /// <summary>
+            /// Wraps an existing native object and does not run the native constructor.
+            /// </summary>
+            public ControllerHelper(nint pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper
             {
+                private static readonly nint NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_Int32_String_0;
+
+                private static readonly nint NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_Int32_List_1_String_0;
+
+                private static readonly nint NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_Int32_String_0;
+
+                private static readonly nint NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_Int32_List_1_String_0;
+
+                private static readonly nint NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0;
+
+                private static readonly nint NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0;
+
+                private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0;
+
+                private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0;
+
+                private static readonly nint NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_Int32_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_String_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_String_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppArrayBase_1_T_Int32_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0;
+
+                private static readonly nint NativeMethodInfoPtr_NkhIolZrtfUygmkKcqXVlcPUHoraA_Private_rrrUVbResWNdbXKvkkOIseeimvIu_0;
+
+                // The open method that MapHelperMethodPointer closes. Neither its token nor its native
+                // name is anywhere in the project, so nothing binds it.
+                private static readonly nint ek;
+
+                static MapHelper()
+                {
+                    Il2CppClassPointerStore<MapHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "MapHelper");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapHelper>.NativeClassPtr);
+                    // No token for the generic map methods is known, so they are bound by name and
+                    // signature, as the pointer names spell them.
+                    NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "AddMapFromXml", "System.Boolean", "System.Int32", "System.String");
+                    NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "AddMapsFromXml", "System.Int32", "System.Int32", "System.Collections.Generic.List<System.String>");
+                    NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "AddMapFromJson", "System.Boolean", "System.Int32", "System.String");
+                    NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "AddMapsFromJson", "System.Int32", "System.Int32", "System.Collections.Generic.List<System.String>");
+                    NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "AddEmptyMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "AddEmptyMap", "System.Void", "System.Int32", "System.String", "System.String");
+                    NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "RemoveMap", "System.Void", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "RemoveMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "RemoveMap", "System.Void", "System.Int32", "System.String", "System.String");
+                    NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMaps", "System.Void", "System.Boolean");
+                    NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMapsInCategory", "System.Void", "System.Int32", "System.Boolean");
+                    NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMapsInCategory", "System.Void", "System.String", "System.Boolean");
+                    NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMapsInCategory", "System.Void", "System.Int32", "System.Int32", "System.Boolean");
+                    NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMapsInCategory", "System.Void", "System.String", "System.String", "System.Boolean");
+                    NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMapsInLayout", "System.Void", "System.Int32", "System.Boolean");
+                    NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMapsInLayout", "System.Void", "System.String", "System.Boolean");
+                    NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMapsForController", "System.Void", "System.Int32", "System.Boolean");
+                    NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMapsForController", "System.Void", "System.Int32", "System.Int32", "System.Boolean");
+                    NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMapsForController", "System.Void", "System.Int32", "System.String", "System.Boolean");
+                    NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMapsForControllerInLayout", "System.Void", "System.Int32", "System.Int32", "System.Boolean");
+                    NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "ClearMapsForControllerInLayout", "System.Void", "System.Int32", "System.String", "System.Boolean");
+                    NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppArrayBase_1_T_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "GetMapSaveData", "T[]", "System.Int32", "System.Boolean");
+                    NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "GetAllMapSaveData", "T[]", "System.Boolean");
+                    NativeMethodInfoPtr_NkhIolZrtfUygmkKcqXVlcPUHoraA_Private_rrrUVbResWNdbXKvkkOIseeimvIu_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "NkhIolZrtfUygmkKcqXVlcPUHoraA", "rrrUVbResWNdbXKvkkOIseeimvIu");
+                }
+
+                /// <summary>
+                /// Wraps an existing native object and does not run the native constructor.
+                /// </summary>
+                public MapHelper(nint pointer) : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// Turns an open generic method into the native method pointer closed over one type
                 /// argument, so a generic method can be called through its native pointer for a
