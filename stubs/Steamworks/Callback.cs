@@ -48,4 +48,16 @@ namespace Steamworks
     public struct GamepadTextInputDismissed_t
     {
     }
+
+    /// <summary>The user's stats were stored on the Steam servers.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct UserStatsStored_t
+    {
+    }
+
+    /// <summary>An achievement of the user was stored on the Steam servers.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct UserAchievementStored_t
+    {
+    }
 }

@@ -6,5 +6,8 @@ namespace UnityEngine
     {
         /// <summary>The number of the current frame; the host sets it, since it plays the engine's loop.</summary>
         public static int frameCount { get; set; }
+
+        /// <summary>Seconds the last frame took; the host sets it with each frame it plays.</summary>
+        public static float deltaTime { get; set; }
     }
 }

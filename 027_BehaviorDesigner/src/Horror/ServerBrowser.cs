@@ -195,6 +195,98 @@ public partial class ServerBrowser : GlobalEventListener
 
 	private static readonly nint NativeMethodInfoPtr__PingAllValidRegions_b__63_0_Private_Boolean_Region_0;
 
+	/// <summary>
+	/// Binds the class and every handle above by name, as no metadata token for them is in the
+	/// project; the class is initialised before any lookup.
+	/// </summary>
+	static ServerBrowser()
+	{
+		Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Horror", "ServerBrowser");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr);
+		NativeFieldInfoPtr_serverSession = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "serverSession");
+		NativeFieldInfoPtr_noServersText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "noServersText");
+		NativeFieldInfoPtr_menuController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "menuController");
+		NativeFieldInfoPtr_searchInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "searchInput");
+		NativeFieldInfoPtr_playerCountText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "playerCountText");
+		NativeFieldInfoPtr_hidePrivateToggle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "hidePrivateToggle");
+		NativeFieldInfoPtr_softMaskArea = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "softMaskArea");
+		NativeFieldInfoPtr_filledSlotSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "filledSlotSprite");
+		NativeFieldInfoPtr_emptySlotSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "emptySlotSprite");
+		NativeFieldInfoPtr_passwordPanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "passwordPanel");
+		NativeFieldInfoPtr_passwordInputFieldText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "passwordInputFieldText");
+		NativeFieldInfoPtr_passwordJoinButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "passwordJoinButton");
+		NativeFieldInfoPtr_passwordCancelButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "passwordCancelButton");
+		NativeFieldInfoPtr_passwordInputFieldButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "passwordInputFieldButton");
+		NativeFieldInfoPtr_quickPlayButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "quickPlayButton");
+		NativeFieldInfoPtr_cancelQuickPlayButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "cancelQuickPlayButton");
+		NativeFieldInfoPtr_cancelQuickPlayLabel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "cancelQuickPlayLabel");
+		NativeFieldInfoPtr_cancelQuickPlayModal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "cancelQuickPlayModal");
+		NativeFieldInfoPtr_pendingSession = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "pendingSession");
+		NativeFieldInfoPtr_pendingToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "pendingToken");
+		NativeFieldInfoPtr_gameMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "gameMode");
+		NativeFieldInfoPtr_isDropdownOpen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "isDropdownOpen");
+		NativeFieldInfoPtr_serverBrowserRegionPickerOpenedByController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "serverBrowserRegionPickerOpenedByController");
+		NativeFieldInfoPtr_previouslySelectedServerSession = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "previouslySelectedServerSession");
+		NativeFieldInfoPtr_previouslySelectedServerSessionIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "previouslySelectedServerSessionIndex");
+		NativeFieldInfoPtr_quickPlaySearching = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "quickPlaySearching");
+		NativeFieldInfoPtr_validEnabledRegions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "validEnabledRegions");
+		NativeFieldInfoPtr_quickPlayWaitForRegionPings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "quickPlayWaitForRegionPings");
+		NativeFieldInfoPtr_quickPlayRegionIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "quickPlayRegionIndex");
+		NativeFieldInfoPtr_quickPlayCancelling = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "quickPlayCancelling");
+		NativeFieldInfoPtr_boltIsConnecting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "boltIsConnecting");
+		NativeFieldInfoPtr_boltIsShuttingDown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "boltIsShuttingDown");
+		NativeFieldInfoPtr__targetLobby = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "_targetLobby");
+		NativeFieldInfoPtr_ROOM_LIST_UPDATE_RATE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "ROOM_LIST_UPDATE_RATE");
+		NativeFieldInfoPtr_quickPlayGotRoomsOnRegion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "quickPlayGotRoomsOnRegion");
+		NativeFieldInfoPtr_quickPlayRooms = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "quickPlayRooms");
+		NativeFieldInfoPtr_quickPlayJoiningSessionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, "quickPlayJoiningSessionId");
+		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "Start", "System.Void");
+		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "Update", "System.Void");
+		NativeMethodInfoPtr_SetPreviousSelection_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "SetPreviousSelection", "System.Void");
+		NativeMethodInfoPtr_ShowEmptyMessage_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "ShowEmptyMessage", "System.Collections.IEnumerator");
+		NativeMethodInfoPtr_Populate_Private_Void_Map_2_Guid_UdpSession_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "Populate", "System.Void", "UdpKit.Map<System.Guid,UdpKit.UdpSession>");
+		NativeMethodInfoPtr_ReselectServerSessionByIndex_Private_IEnumerator_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "ReselectServerSessionByIndex", "System.Collections.IEnumerator", "System.Int32");
+		NativeMethodInfoPtr_JoinSession_Private_Void_PhotonSession_RoomProtocolToken_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "JoinSession", "System.Void", "UdpKit.Platform.Photon.PhotonSession", "RoomProtocolToken", "System.String");
+		NativeMethodInfoPtr_OnPasswordJoinButtonClick_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "OnPasswordJoinButtonClick", "System.Void");
+		NativeMethodInfoPtr_OnPasswordCancelButtonClick_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "OnPasswordCancelButtonClick", "System.Void");
+		NativeMethodInfoPtr_HidePasswordPanel_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "HidePasswordPanel", "System.Void");
+		NativeMethodInfoPtr_SessionListUpdated_Public_Virtual_Void_Map_2_Guid_UdpSession_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "SessionListUpdated", "System.Void", "UdpKit.Map<System.Guid,UdpKit.UdpSession>");
+		NativeMethodInfoPtr_BoltStartDone_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "BoltStartDone", "System.Void");
+		NativeMethodInfoPtr_Connected_Public_Virtual_Void_BoltConnection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "Connected", "System.Void", "Photon.Bolt.BoltConnection");
+		NativeMethodInfoPtr_OnSearch_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "OnSearch", "System.Void", "System.String");
+		NativeMethodInfoPtr_BoltShutdownBegin_Public_Virtual_Void_AddCallback_UdpConnectionDisconnectReason_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "BoltShutdownBegin", "System.Void", "Photon.Bolt.AddCallback", "UdpKit.UdpConnectionDisconnectReason");
+		NativeMethodInfoPtr_OnShutdownDone_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "OnShutdownDone", "System.Void");
+		NativeMethodInfoPtr_OnGameModeFilterChanged_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "OnGameModeFilterChanged", "System.Void", "System.Int32");
+		NativeMethodInfoPtr_OnHidePrivateToggleChanged_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "OnHidePrivateToggleChanged", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_SetIsDropdownOpen_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "SetIsDropdownOpen", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_ControllerReselect_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "ControllerReselect", "System.Void");
+		NativeMethodInfoPtr_ControllerReselectDelayed_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "ControllerReselectDelayed", "System.Collections.IEnumerator");
+		NativeMethodInfoPtr_OnPasswordInputFieldButtonClick_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "OnPasswordInputFieldButtonClick", "System.Void");
+		NativeMethodInfoPtr_OnQuickPlay_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "OnQuickPlay", "System.Void");
+		NativeMethodInfoPtr_UpdateQuickPlayInteractables_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "UpdateQuickPlayInteractables", "System.Void");
+		NativeMethodInfoPtr_QuickPlay_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "QuickPlay", "System.Void");
+		NativeMethodInfoPtr_WaitForRegionPings_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "WaitForRegionPings", "System.Collections.IEnumerator");
+		NativeMethodInfoPtr_PingAllValidRegions_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "PingAllValidRegions", "System.Void");
+		NativeMethodInfoPtr_OnRegionPinged_Private_Void_Region_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "OnRegionPinged", "System.Void", "Photon.Realtime.Region");
+		NativeMethodInfoPtr_AllRegionsPinged_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "AllRegionsPinged", "System.Boolean");
+		NativeMethodInfoPtr_GetLBC_Public_LoadBalancingClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "GetLBC", "Photon.Realtime.LoadBalancingClient");
+		NativeMethodInfoPtr_OnCancelQuickPlay_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "OnCancelQuickPlay", "System.Void");
+		NativeMethodInfoPtr_CancelQuickPlay_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "CancelQuickPlay", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_SessionConnectFailed_Public_Virtual_Void_UdpSession_IProtocolToken_UdpSessionError_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "SessionConnectFailed", "System.Void", "UdpKit.UdpSession", "UdpKit.IProtocolToken", "UdpKit.UdpSessionError");
+		NativeMethodInfoPtr_ConnectFailed_Public_Virtual_Void_UdpEndPoint_IProtocolToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "ConnectFailed", "System.Void", "UdpKit.UdpEndPoint", "UdpKit.IProtocolToken");
+		NativeMethodInfoPtr_ConnectRefused_Public_Virtual_Void_UdpEndPoint_IProtocolToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "ConnectRefused", "System.Void", "UdpKit.UdpEndPoint", "UdpKit.IProtocolToken");
+		NativeMethodInfoPtr_HandleConnectFailed_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "HandleConnectFailed", "System.Collections.IEnumerator");
+		NativeMethodInfoPtr_TryNextRegion_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "TryNextRegion", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_SessionConnected_Public_Virtual_Void_UdpSession_IProtocolToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "SessionConnected", "System.Void", "UdpKit.UdpSession", "UdpKit.IProtocolToken");
+		NativeMethodInfoPtr_BoltStartFailed_Public_Virtual_Void_UdpConnectionDisconnectReason_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "BoltStartFailed", "System.Void", "UdpKit.UdpConnectionDisconnectReason");
+		NativeMethodInfoPtr_BoltStartBegin_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "BoltStartBegin", "System.Void");
+		NativeMethodInfoPtr_IsQuickPlaySearching_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "IsQuickPlaySearching", "System.Boolean");
+		NativeMethodInfoPtr_GetRoomList_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "GetRoomList", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeMethodInfoPtr__OnQuickPlay_b__59_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "<OnQuickPlay>b__59_0", "System.Void");
+		NativeMethodInfoPtr__PingAllValidRegions_b__63_0_Private_Boolean_Region_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerBrowser>.NativeClassPtr, false, "<PingAllValidRegions>b__63_0", "System.Boolean", "Photon.Realtime.Region");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 148379, XrefRangeEnd = 148460, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()

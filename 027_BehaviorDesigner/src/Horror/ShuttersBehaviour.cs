@@ -64,10 +64,10 @@ namespace Horror
         public void OnClose()
         {
             // Close
-            animator.SetBool("open", true);
-            if (openAudioSource != null)
+            animator.SetBool("open", false);
+            if (closeAudioSource != null)
             {
-                openAudioSource.Play();
+                closeAudioSource.Play();
             }
         }
 
@@ -77,22 +77,22 @@ namespace Horror
             if (value)
             {
                 // Open
-                animator.SetBool("open", false);
+                animator.SetBool("open", true);
                 // Audio sources are optional; the Animator bool is set whether or not a sound
                 // plays.
-                if (closeAudioSource != null)
+                if (openAudioSource != null)
                 {
-                    closeAudioSource.Play();
+                    openAudioSource.Play();
                 }
                 return;
             }
             else
             {
                 // Close
-                animator.SetBool("open", true);
-                if (openAudioSource != null)
+                animator.SetBool("open", false);
+                if (closeAudioSource != null)
                 {
-                    openAudioSource.Play();
+                    closeAudioSource.Play();
                 }
             }
         }

@@ -1,0 +1,5 @@
+// Stand-in for the namespace of Photon Bolt's older releases (Bolt): a script still names it in a
+// using directive, but uses no type from it.
+namespace Bolt
+{
+}
