@@ -5,9 +5,10 @@ using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime.Tasks.UltimateCharacterController;
 using CALRERA.Ultimate.Main;
 using CALRERA.Ultimate.Managers.Achievements;
-using CALRERA.Ultimate.Scripts.UltimateCharacterController.UCC___Achievements;
 using Il2CppInterop.Runtime;
 using Xunit;
+// The global AchievementHelpers of 027 would win over a using of the namespace, so CALRERA's is named by alias.
+using CalreraAchievementHelpers = CALRERA.Ultimate.Scripts.UltimateCharacterController.UCC___Achievements.AchievementHelpers;
 
 namespace Game.Tests
 {
@@ -112,6 +113,21 @@ namespace Game.Tests
             Assert.Equal(shake.Pointer, stopped);
             Assert.Equal(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ShakeObject"), klass);
         }
+
+        [Fact]
+        public void DelayEnrageWrapsTheNativeIteratorOfThisTask()
+        {
+            IntPtr klass = Il2CppClassPointerStore<EnrageWait>.NativeClassPtr;
+            var task = new EnrageWait(IL2CPP.il2cpp_object_new(klass));
+            IntPtr iterator = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppNestedType(klass, "<DelayEnrage>d__33"));
+            IntPtr owner = IntPtr.Zero;
+            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100674780), (obj, args) => { owner = obj; return iterator; });
+
+            Il2CppSystem.Collections.IEnumerator result = task.DelayEnrage();
+
+            Assert.Equal(task.Pointer, owner);
+            Assert.Equal(iterator, result.Pointer);
+        }
     }
 
     /// <summary>CALRERA's achievement checks over the game-mode manager's native texts.</summary>
@@ -129,7 +145,7 @@ namespace Game.Tests
         [Fact]
         public void ModeAndMapChecksMatchOnlyTheirOwnTexts()
         {
-            var helpers = new AchievementHelpers();
+            var helpers = new CalreraAchievementHelpers();
 
             SelectGame("X1 Nights, X2 Days", "Inn");
             Assert.True(helpers.HasCompletedNightmareInnGame());
@@ -146,7 +162,7 @@ namespace Game.Tests
         [Fact]
         public void NoKnockoutNeedsNoDeathsUnlessAlreadyEarned()
         {
-            var helpers = new AchievementHelpers();
+            var helpers = new CalreraAchievementHelpers();
             int deaths = 2;
             IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Health>.NativeClassPtr, false, "GetDeaths", "System.Int32"), (obj, args) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, deaths));
             IntPtr earned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementProgress>.NativeClassPtr, "NoKnockout");

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -15,7 +16,10 @@ public unsafe class EntityEventListener<TState> : UnityEngine.MonoBehaviour wher
 
 	static EntityEventListener()
 	{
-		Il2CppClassPointerStore<EntityEventListener<TState>>.NativeClassPtr = IL2CPP.MakeGenericClass(IL2CPP.GetIl2CppClass("bolt.dll", "Photon.Bolt", "EntityEventListener`1"), new[] { Il2CppClassPointerStore<TState>.NativeClassPtr });
+		Il2CppClassPointerStore<EntityEventListener<TState>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("bolt.dll", "Photon.Bolt", "EntityEventListener`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState>.NativeClassPtr))
+		})).TypeHandle.value);
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntityEventListener<TState>>.NativeClassPtr);
 		NativeMethodInfoPtr_get_state_Public_TState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityEventListener<TState>>.NativeClassPtr, false, "get_state", "TState");
 	}
@@ -52,6 +56,11 @@ public unsafe class EntityEventListener<TState> : UnityEngine.MonoBehaviour wher
 
 	// Bolt calls this once the entity is attached; its own body does nothing.
 	public virtual void Attached()
+	{
+	}
+
+	// Bolt calls this when the entity is detached; its own body does nothing.
+	public virtual void Detached()
 	{
 	}
 }

@@ -5,6 +5,58 @@ using UnityEngine;
 
 public partial class AchievementHelpers : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_showCarnivalNightmareRobeUnlocked;
+
+    private static readonly IntPtr NativeFieldInfoPtr_showCarnivalDollHeadsRobeUnlocked;
+
+    private static readonly IntPtr NativeFieldInfoPtr_showTicketsRobeUnlocked;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsMolly;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsNathan;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsSam;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsZara;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsCultist;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsKai;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsAnna;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsApril;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsFrank;
+
+    private static readonly IntPtr NativeFieldInfoPtr_showGoldenRobeUnlocked;
+
+    private static readonly IntPtr NativeFieldInfoPtr_instance;
+
+    /// <summary>
+    /// Resolves the native class and the fields this piece reads; the flags of the other pieces are
+    /// plain managed members and need no lookup.
+    /// </summary>
+    static AchievementHelpers()
+    {
+        Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AchievementHelpers");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr);
+        AchievementHelpers.NativeFieldInfoPtr_showCarnivalNightmareRobeUnlocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "showCarnivalNightmareRobeUnlocked");
+        AchievementHelpers.NativeFieldInfoPtr_showCarnivalDollHeadsRobeUnlocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "showCarnivalDollHeadsRobeUnlocked");
+        AchievementHelpers.NativeFieldInfoPtr_showTicketsRobeUnlocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "showTicketsRobeUnlocked");
+        AchievementHelpers.NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsMolly = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "hasCompletedNightmareAnyMapAsMolly");
+        AchievementHelpers.NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsNathan = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "hasCompletedNightmareAnyMapAsNathan");
+        AchievementHelpers.NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsSam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "hasCompletedNightmareAnyMapAsSam");
+        AchievementHelpers.NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsZara = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "hasCompletedNightmareAnyMapAsZara");
+        AchievementHelpers.NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsCultist = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "hasCompletedNightmareAnyMapAsCultist");
+        AchievementHelpers.NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsKai = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "hasCompletedNightmareAnyMapAsKai");
+        AchievementHelpers.NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsAnna = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "hasCompletedNightmareAnyMapAsAnna");
+        AchievementHelpers.NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsApril = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "hasCompletedNightmareAnyMapAsApril");
+        AchievementHelpers.NativeFieldInfoPtr_hasCompletedNightmareAnyMapAsFrank = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "hasCompletedNightmareAnyMapAsFrank");
+        AchievementHelpers.NativeFieldInfoPtr_showGoldenRobeUnlocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "showGoldenRobeUnlocked");
+        AchievementHelpers.NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AchievementHelpers>.NativeClassPtr, "instance");
+    }
+
     /// <summary>
     /// Each robe flag controls whether that cosmetic reward shows as unlocked; every one stores a
     /// single bool field on the native object.

@@ -8,6 +8,85 @@ using UnityEngine.UI;
 
 public partial class GameUI : GlobalEventListener
 {
+	// Handles of the native fields and methods that the pieces of GameUI use; no token for them is in
+	// the project, so the static constructor binds them by name.
+	private static readonly IntPtr NativeFieldInfoPtr_languageFrenchButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageItalianButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageKoreanButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageTurkishButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageSpanishLatinButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languagePortugueseButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languagePortugueseBrButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageThaiButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageCzechButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageHungarianButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageRomanianButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageSlovakButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageDutchButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageNorwegianButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageIndonesianButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageFinnishButton;
+	private static readonly IntPtr NativeFieldInfoPtr_languageUkrainianButton;
+	private static readonly IntPtr NativeFieldInfoPtr_graphicsSettingsCanvasGroup;
+	private static readonly IntPtr NativeFieldInfoPtr_graphicsSettingsBack;
+	private static readonly IntPtr NativeFieldInfoPtr_qualityIncreaseButton;
+	private static readonly IntPtr NativeFieldInfoPtr_qualityDecreaseButton;
+	private static readonly IntPtr NativeFieldInfoPtr_currentQuality;
+	private static readonly IntPtr NativeFieldInfoPtr_vrMode;
+	private static readonly IntPtr NativeFieldInfoPtr_vrRecenterButtonPressed;
+	private static readonly IntPtr NativeFieldInfoPtr_vrRecenterButtonPressedTime;
+	private static readonly IntPtr NativeFieldInfoPtr_vrManualRecenterTriggered;
+	private static readonly IntPtr NativeFieldInfoPtr_vrActiveRuntime;
+	private static readonly IntPtr NativeFieldInfoPtr_vrLeftThumbstickAxisHeldInDir;
+	private static readonly IntPtr NativeFieldInfoPtr_vrRightThumbstickAxisHeldInDir;
+	private static readonly IntPtr NativeFieldInfoPtr_menuAzazelImageDefaultPos;
+	private static readonly IntPtr NativeFieldInfoPtr_menuAzazelImageDefaultSize;
+
+	static GameUI()
+	{
+		Il2CppClassPointerStore<GameUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameUI");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameUI>.NativeClassPtr);
+		NativeFieldInfoPtr_languageFrenchButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageFrenchButton");
+		NativeFieldInfoPtr_languageItalianButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageItalianButton");
+		NativeFieldInfoPtr_languageKoreanButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageKoreanButton");
+		NativeFieldInfoPtr_languageTurkishButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageTurkishButton");
+		NativeFieldInfoPtr_languageSpanishLatinButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageSpanishLatinButton");
+		NativeFieldInfoPtr_languagePortugueseButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languagePortugueseButton");
+		NativeFieldInfoPtr_languagePortugueseBrButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languagePortugueseBrButton");
+		NativeFieldInfoPtr_languageThaiButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageThaiButton");
+		NativeFieldInfoPtr_languageCzechButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageCzechButton");
+		NativeFieldInfoPtr_languageHungarianButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageHungarianButton");
+		NativeFieldInfoPtr_languageRomanianButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageRomanianButton");
+		NativeFieldInfoPtr_languageSlovakButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageSlovakButton");
+		NativeFieldInfoPtr_languageDutchButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageDutchButton");
+		NativeFieldInfoPtr_languageNorwegianButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageNorwegianButton");
+		NativeFieldInfoPtr_languageIndonesianButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageIndonesianButton");
+		NativeFieldInfoPtr_languageFinnishButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageFinnishButton");
+		NativeFieldInfoPtr_languageUkrainianButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "languageUkrainianButton");
+		NativeFieldInfoPtr_graphicsSettingsCanvasGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "graphicsSettingsCanvasGroup");
+		NativeFieldInfoPtr_graphicsSettingsBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "graphicsSettingsBack");
+		NativeFieldInfoPtr_qualityIncreaseButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "qualityIncreaseButton");
+		NativeFieldInfoPtr_qualityDecreaseButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "qualityDecreaseButton");
+		NativeFieldInfoPtr_currentQuality = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "currentQuality");
+		NativeFieldInfoPtr_vrMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "vrMode");
+		NativeFieldInfoPtr_vrRecenterButtonPressed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "vrRecenterButtonPressed");
+		NativeFieldInfoPtr_vrRecenterButtonPressedTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "vrRecenterButtonPressedTime");
+		NativeFieldInfoPtr_vrManualRecenterTriggered = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "vrManualRecenterTriggered");
+		NativeFieldInfoPtr_vrActiveRuntime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "vrActiveRuntime");
+		NativeFieldInfoPtr_vrLeftThumbstickAxisHeldInDir = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "vrLeftThumbstickAxisHeldInDir");
+		NativeFieldInfoPtr_vrRightThumbstickAxisHeldInDir = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "vrRightThumbstickAxisHeldInDir");
+		NativeFieldInfoPtr_menuAzazelImageDefaultPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "menuAzazelImageDefaultPos");
+		NativeFieldInfoPtr_menuAzazelImageDefaultSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUI>.NativeClassPtr, "menuAzazelImageDefaultSize");
+	}
+
+	/// <summary>
+	/// Wraps an existing native object; no native constructor runs.
+	/// </summary>
+	public GameUI(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	public unsafe Toggle languageFrenchButton
 	{
 		get

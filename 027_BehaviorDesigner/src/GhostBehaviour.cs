@@ -88,4 +88,111 @@ public partial class GhostBehaviour : EntityEventListener<IEnemyBasicState>
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+    /// <summary>
+    /// Wraps an existing native ghost; the parameterless constructor chains here after allocating.
+    /// </summary>
+    public GhostBehaviour(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// Resolves the native class, the fields the other piece reads and the methods above. No token
+    /// for these methods is in the project, so they are bound by name and signature.
+    /// </summary>
+    static GhostBehaviour()
+    {
+        Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GhostBehaviour");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr);
+        GhostBehaviour.NativeFieldInfoPtr_m_BodyMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_BodyMaterial");
+        GhostBehaviour.NativeFieldInfoPtr_m_BodyCloneMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_BodyCloneMaterial");
+        GhostBehaviour.NativeFieldInfoPtr_m_BodyDissolveMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_BodyDissolveMaterial");
+        GhostBehaviour.NativeFieldInfoPtr_m_CostumeMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_CostumeMaterial");
+        GhostBehaviour.NativeFieldInfoPtr_m_CostumeCloneMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_CostumeCloneMaterial");
+        GhostBehaviour.NativeFieldInfoPtr_m_CostumeDissolveMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_CostumeDissolveMaterial");
+        GhostBehaviour.NativeFieldInfoPtr_bodyDissolveMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "bodyDissolveMaterial");
+        GhostBehaviour.NativeFieldInfoPtr_costumeDissolveMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "costumeDissolveMaterial");
+        GhostBehaviour.NativeFieldInfoPtr_dissolveDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "dissolveDuration");
+        GhostBehaviour.NativeFieldInfoPtr_m_LastNoticePlayTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_LastNoticePlayTime");
+        GhostBehaviour.NativeFieldInfoPtr_m_LastPainPlayTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_LastPainPlayTime");
+        GhostBehaviour.NativeFieldInfoPtr_m_LastFryPlayTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_LastFryPlayTime");
+        GhostBehaviour.NativeFieldInfoPtr_m_Survival = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_Survival");
+        GhostBehaviour.NativeFieldInfoPtr_m_Animator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_Animator");
+        GhostBehaviour.NativeFieldInfoPtr_m_Transform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_Transform");
+        GhostBehaviour.NativeFieldInfoPtr_m_MainBehaviour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_MainBehaviour");
+        GhostBehaviour.NativeFieldInfoPtr_m_InitBehaviour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_InitBehaviour");
+        GhostBehaviour.NativeFieldInfoPtr_m_AttackingCoroutine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_AttackingCoroutine");
+        GhostBehaviour.NativeFieldInfoPtr_m_IgnoreRaycastLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_IgnoreRaycastLayer");
+        GhostBehaviour.NativeFieldInfoPtr_m_EnemyLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_EnemyLayer");
+        GhostBehaviour.NativeFieldInfoPtr_m_LODGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_LODGroup");
+        GhostBehaviour.NativeFieldInfoPtr_m_OriginalMaterialColors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_OriginalMaterialColors");
+        GhostBehaviour.NativeFieldInfoPtr_m_LastRitualBookCarried = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "m_LastRitualBookCarried");
+        GhostBehaviour.NativeFieldInfoPtr_nnContrainsDefault = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, "nnContrainsDefault");
+        GhostBehaviour.NativeMethodInfoPtr_Despawn_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, false, "Despawn", "System.Void");
+        GhostBehaviour.NativeMethodInfoPtr_Respawn_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, false, "Respawn", "System.Void");
+        GhostBehaviour.NativeMethodInfoPtr_OnRitualBookCarried_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, false, "OnRitualBookCarried", "System.Void", "UnityEngine.GameObject");
+        GhostBehaviour.NativeMethodInfoPtr_Detached_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, false, "Detached", "System.Void");
+        GhostBehaviour.NativeMethodInfoPtr_GetMainBehavior_Public_Behavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, false, "GetMainBehavior", "BehaviorDesigner.Runtime.Behavior");
+        GhostBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GhostBehaviour>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_BodyMaterial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_BodyCloneMaterial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_BodyDissolveMaterial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_CostumeMaterial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_CostumeCloneMaterial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_CostumeDissolveMaterial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bodyDissolveMaterial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_costumeDissolveMaterial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_dissolveDuration;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_LastNoticePlayTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_LastPainPlayTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_LastFryPlayTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_Survival;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_Animator;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_Transform;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_MainBehaviour;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_InitBehaviour;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_AttackingCoroutine;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_IgnoreRaycastLayer;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_EnemyLayer;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_LODGroup;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_OriginalMaterialColors;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_LastRitualBookCarried;
+
+    private static readonly IntPtr NativeFieldInfoPtr_nnContrainsDefault;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Despawn_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Respawn_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnRitualBookCarried_Private_Void_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Detached_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetMainBehavior_Public_Behavior_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -391,4 +391,118 @@ public partial class NorlelioBehaviour : EntityEventListener<IPlayerState>
             *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NorlelioBehaviour.NativeFieldInfoPtr_m_originalRaycastEdgeFrames)) = value;
         }
     }
+
+    /// <summary>
+    /// Wraps an existing native player behaviour; the object pool makes these from native pointers.
+    /// </summary>
+    public NorlelioBehaviour(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// Resolves the native class and the fields the properties above read.
+    /// </summary>
+    static NorlelioBehaviour()
+    {
+        Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NorlelioBehaviour");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr);
+        NorlelioBehaviour.NativeFieldInfoPtr_seenBatteryTutorial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "seenBatteryTutorial");
+        NorlelioBehaviour.NativeFieldInfoPtr_seenInnWebTutorial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "seenInnWebTutorial");
+        NorlelioBehaviour.NativeFieldInfoPtr_focusFlashlightTutorialTotalTimeToLookAtInnWeb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "focusFlashlightTutorialTotalTimeToLookAtInnWeb");
+        NorlelioBehaviour.NativeFieldInfoPtr_seenMusicBoxTutorial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "seenMusicBoxTutorial");
+        NorlelioBehaviour.NativeFieldInfoPtr_isBeingKnockedOut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "isBeingKnockedOut");
+        NorlelioBehaviour.NativeFieldInfoPtr_isBeingCarried = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "isBeingCarried");
+        NorlelioBehaviour.NativeFieldInfoPtr_inputDisabledFromKnockout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "inputDisabledFromKnockout");
+        NorlelioBehaviour.NativeFieldInfoPtr_annaFlashlightFlickerCo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "annaFlashlightFlickerCo");
+        NorlelioBehaviour.NativeFieldInfoPtr_obstaclesLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "obstaclesLayerMask");
+        NorlelioBehaviour.NativeFieldInfoPtr_characterLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "characterLayerMask");
+        NorlelioBehaviour.NativeFieldInfoPtr_stuckFrameCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "stuckFrameCount");
+        NorlelioBehaviour.NativeFieldInfoPtr_maxStuckFrameCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "maxStuckFrameCount");
+        NorlelioBehaviour.NativeFieldInfoPtr_characterCollisionsDisabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "characterCollisionsDisabled");
+        NorlelioBehaviour.NativeFieldInfoPtr_overlapCapsuleResults = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "overlapCapsuleResults");
+        NorlelioBehaviour.NativeFieldInfoPtr_overlappedColliders = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "overlappedColliders");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_raycastPoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_raycastPoints");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_focusRaycastPoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_focusRaycastPoints");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_raycastRadii = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_raycastRadii");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_focusRaycastRadii = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_focusRaycastRadii");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_raycastNumPoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_raycastNumPoints");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_focusRaycastNumPoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_focusRaycastNumPoints");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_raycastLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_raycastLayerMask");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_lastHit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_lastHit");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_raycastDistance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_raycastDistance");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_focusRaycastDistance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_focusRaycastDistance");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_raycastEdgeFrames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_raycastEdgeFrames");
+        NorlelioBehaviour.NativeFieldInfoPtr_m_originalRaycastEdgeFrames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "m_originalRaycastEdgeFrames");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_seenBatteryTutorial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_seenInnWebTutorial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_focusFlashlightTutorialTotalTimeToLookAtInnWeb;
+
+    private static readonly IntPtr NativeFieldInfoPtr_seenMusicBoxTutorial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_isBeingKnockedOut;
+
+    private static readonly IntPtr NativeFieldInfoPtr_isBeingCarried;
+
+    private static readonly IntPtr NativeFieldInfoPtr_inputDisabledFromKnockout;
+
+    private static readonly IntPtr NativeFieldInfoPtr_annaFlashlightFlickerCo;
+
+    private static readonly IntPtr NativeFieldInfoPtr_obstaclesLayerMask;
+
+    private static readonly IntPtr NativeFieldInfoPtr_characterLayerMask;
+
+    private static readonly IntPtr NativeFieldInfoPtr_stuckFrameCount;
+
+    private static readonly IntPtr NativeFieldInfoPtr_maxStuckFrameCount;
+
+    private static readonly IntPtr NativeFieldInfoPtr_characterCollisionsDisabled;
+
+    private static readonly IntPtr NativeFieldInfoPtr_overlapCapsuleResults;
+
+    private static readonly IntPtr NativeFieldInfoPtr_overlappedColliders;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_raycastPoints;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_focusRaycastPoints;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_raycastRadii;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_focusRaycastRadii;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_raycastNumPoints;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_focusRaycastNumPoints;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_raycastLayerMask;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_lastHit;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_raycastDistance;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_focusRaycastDistance;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_raycastEdgeFrames;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_originalRaycastEdgeFrames;
+
+    /// <summary>
+    /// Managed view of a native record of one collider the player overlaps; the behaviour keeps them
+    /// in a native list.
+    /// </summary>
+    public class OverlappedCollider : Il2CppSystem.Object
+    {
+        static OverlappedCollider()
+        {
+            Il2CppClassPointerStore<NorlelioBehaviour.OverlappedCollider>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NorlelioBehaviour>.NativeClassPtr, "OverlappedCollider");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NorlelioBehaviour.OverlappedCollider>.NativeClassPtr);
+        }
+
+        public OverlappedCollider(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

@@ -2,6 +2,73 @@ using System;
 
 public unsafe partial class Survival : Photon.Bolt.GlobalEventListener
 {
+	// Handles of the native fields and methods that the pieces of Survival use; no token for them is in
+	// the project, so the static constructor binds them by name.
+	private static readonly IntPtr NativeFieldInfoPtr_m_devourGameMode;
+	private static readonly IntPtr NativeFieldInfoPtr_m_batteries;
+	private static readonly IntPtr NativeFieldInfoPtr_m_medkits;
+	private static readonly IntPtr NativeFieldInfoPtr_goatHasBeenPickedUp;
+	private static readonly IntPtr NativeFieldInfoPtr_showDropTutorialOnGoatFleeTime;
+	private static readonly IntPtr NativeFieldInfoPtr_showDropTutorialOnGoatFlee;
+	private static readonly IntPtr NativeFieldInfoPtr_animalPrefabId;
+	private static readonly IntPtr NativeFieldInfoPtr_crawlerPrefabId;
+	private static readonly IntPtr NativeFieldInfoPtr_foodSourcePrefabId;
+	private static readonly IntPtr NativeFieldInfoPtr_doorBehaviours;
+	private static readonly IntPtr NativeFieldInfoPtr_lockedOrClosedTagsOnly;
+	private static readonly IntPtr NativeFieldInfoPtr_checkGraphTagsCoroutine;
+	private static readonly IntPtr NativeFieldInfoPtr_currentNumObjectsBurned;
+	private static readonly IntPtr NativeFieldInfoPtr_latestBurnTime;
+	private static readonly IntPtr NativeFieldInfoPtr_hidingSpots;
+	private static readonly IntPtr NativeFieldInfoPtr_crawlLayer;
+	private static readonly IntPtr NativeFieldInfoPtr_voiceReverbTriggers;
+	private static readonly IntPtr NativeFieldInfoPtr_connectionTimeout;
+	private static readonly IntPtr NativeFieldInfoPtr_canEnablePetAI;
+	private static readonly IntPtr NativeFieldInfoPtr_m_WindMainLightWeather;
+	private static readonly IntPtr NativeFieldInfoPtr_m_WindMainHeavyWeather;
+	private static readonly IntPtr NativeFieldInfoPtr_m_WindMainThunderWeather;
+	private static readonly IntPtr NativeFieldInfoPtr_m_WindTurbulenceLightWeather;
+	private static readonly IntPtr NativeFieldInfoPtr_m_WindTurbulenceHeavyWeather;
+	private static readonly IntPtr NativeFieldInfoPtr_m_WindTurbulenceThunderWeather;
+
+	static Survival()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Survival");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr);
+		NativeFieldInfoPtr_m_devourGameMode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "m_devourGameMode");
+		NativeFieldInfoPtr_m_batteries = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "m_batteries");
+		NativeFieldInfoPtr_m_medkits = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "m_medkits");
+		NativeFieldInfoPtr_goatHasBeenPickedUp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "goatHasBeenPickedUp");
+		NativeFieldInfoPtr_showDropTutorialOnGoatFleeTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "showDropTutorialOnGoatFleeTime");
+		NativeFieldInfoPtr_showDropTutorialOnGoatFlee = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "showDropTutorialOnGoatFlee");
+		NativeFieldInfoPtr_animalPrefabId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "animalPrefabId");
+		NativeFieldInfoPtr_crawlerPrefabId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "crawlerPrefabId");
+		NativeFieldInfoPtr_foodSourcePrefabId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "foodSourcePrefabId");
+		NativeFieldInfoPtr_doorBehaviours = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "doorBehaviours");
+		NativeFieldInfoPtr_lockedOrClosedTagsOnly = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "lockedOrClosedTagsOnly");
+		NativeFieldInfoPtr_checkGraphTagsCoroutine = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "checkGraphTagsCoroutine");
+		NativeFieldInfoPtr_currentNumObjectsBurned = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "currentNumObjectsBurned");
+		NativeFieldInfoPtr_latestBurnTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "latestBurnTime");
+		NativeFieldInfoPtr_hidingSpots = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "hidingSpots");
+		NativeFieldInfoPtr_crawlLayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "crawlLayer");
+		NativeFieldInfoPtr_voiceReverbTriggers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "voiceReverbTriggers");
+		NativeFieldInfoPtr_connectionTimeout = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "connectionTimeout");
+		NativeFieldInfoPtr_canEnablePetAI = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "canEnablePetAI");
+		NativeFieldInfoPtr_m_WindMainLightWeather = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "m_WindMainLightWeather");
+		NativeFieldInfoPtr_m_WindMainHeavyWeather = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "m_WindMainHeavyWeather");
+		NativeFieldInfoPtr_m_WindMainThunderWeather = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "m_WindMainThunderWeather");
+		NativeFieldInfoPtr_m_WindTurbulenceLightWeather = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "m_WindTurbulenceLightWeather");
+		NativeFieldInfoPtr_m_WindTurbulenceHeavyWeather = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "m_WindTurbulenceHeavyWeather");
+		NativeFieldInfoPtr_m_WindTurbulenceThunderWeather = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Survival>.NativeClassPtr, "m_WindTurbulenceThunderWeather");
+	}
+
+	/// <summary>
+	/// Wraps an existing native object; no native constructor runs.
+	/// </summary>
+	public Survival(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Native field accessors. Each one finds the field at the object's native address plus the
 	/// field offset reported by the IL2CPP runtime, so reads and writes act on live game memory.

@@ -5,12 +5,73 @@ using UnityEngine;
 
 public partial class SurvivalAzazelBehaviour : Photon.Bolt.EntityEventListener<Photon.Bolt.IEnemyState>
 {
+    // Handles of the native fields and methods that the pieces of SurvivalAzazelBehaviour use; no token for them is in
+    // the project, so the static constructor binds them by name.
+    private static readonly nint NativeFieldInfoPtr_knockoutAbility;
+    private static readonly nint NativeFieldInfoPtr_dropPlayerAbility;
+    private static readonly nint NativeFieldInfoPtr_speedChangeAbility;
+    private static readonly nint NativeFieldInfoPtr_genericEndingAbility;
+    private static readonly nint NativeFieldInfoPtr_stopMovementAnimationAbility;
+    private static readonly nint NativeFieldInfoPtr_aStarAbility;
+    private static readonly nint NativeFieldInfoPtr_animator;
+    private static readonly nint NativeFieldInfoPtr_animatorMonitor;
+    private static readonly nint NativeFieldInfoPtr_locomotion;
+    private static readonly nint NativeFieldInfoPtr_characterIK;
+    private static readonly nint NativeFieldInfoPtr_initialIKHeadWeight;
+    private static readonly nint NativeFieldInfoPtr_initialIKBodyWeight;
+    private static readonly nint NativeFieldInfoPtr_initialIKHandWeight;
+    private static readonly nint NativeFieldInfoPtr_behaviors;
+    private static readonly nint NativeFieldInfoPtr_mainBehavior;
+    private static readonly nint NativeFieldInfoPtr_initBehavior;
+    private static readonly nint NativeFieldInfoPtr_endingBehavior;
+    private static readonly nint NativeFieldInfoPtr_richAI;
+    private static readonly nint NativeFieldInfoPtr_m_IsEnraged;
+    private static readonly nint NativeFieldInfoPtr_annaDoorOpenAbility;
+    private static readonly nint NativeFieldInfoPtr_annaOpeningDoorAbility;
+    private static readonly nint NativeFieldInfoPtr_lastDestination;
+
+    static SurvivalAzazelBehaviour()
+    {
+        Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SurvivalAzazelBehaviour");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr);
+        NativeFieldInfoPtr_knockoutAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "knockoutAbility");
+        NativeFieldInfoPtr_dropPlayerAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "dropPlayerAbility");
+        NativeFieldInfoPtr_speedChangeAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "speedChangeAbility");
+        NativeFieldInfoPtr_genericEndingAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "genericEndingAbility");
+        NativeFieldInfoPtr_stopMovementAnimationAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "stopMovementAnimationAbility");
+        NativeFieldInfoPtr_aStarAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "aStarAbility");
+        NativeFieldInfoPtr_animator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "animator");
+        NativeFieldInfoPtr_animatorMonitor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "animatorMonitor");
+        NativeFieldInfoPtr_locomotion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "locomotion");
+        NativeFieldInfoPtr_characterIK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "characterIK");
+        NativeFieldInfoPtr_initialIKHeadWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "initialIKHeadWeight");
+        NativeFieldInfoPtr_initialIKBodyWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "initialIKBodyWeight");
+        NativeFieldInfoPtr_initialIKHandWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "initialIKHandWeight");
+        NativeFieldInfoPtr_behaviors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "behaviors");
+        NativeFieldInfoPtr_mainBehavior = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "mainBehavior");
+        NativeFieldInfoPtr_initBehavior = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "initBehavior");
+        NativeFieldInfoPtr_endingBehavior = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "endingBehavior");
+        NativeFieldInfoPtr_richAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "richAI");
+        NativeFieldInfoPtr_m_IsEnraged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "m_IsEnraged");
+        NativeFieldInfoPtr_annaDoorOpenAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "annaDoorOpenAbility");
+        NativeFieldInfoPtr_annaOpeningDoorAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "annaOpeningDoorAbility");
+        NativeFieldInfoPtr_lastDestination = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr, "lastDestination");
+    }
+
     /// <summary>
     /// Wraps an existing native object and allocates nothing of its own, so every property below
     /// reads and writes the native instance at this pointer and the managed wrapper holds no copy
     /// of the state.
     /// </summary>
     public SurvivalAzazelBehaviour(nint pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// A new native object of this class, for the game's behaviours that derive from it and
+    /// declare no constructor.
+    /// </summary>
+    protected SurvivalAzazelBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr))
     {
     }
 

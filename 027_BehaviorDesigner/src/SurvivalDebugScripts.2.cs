@@ -9,7 +9,7 @@ using UnityEngine.UI;
 /// <summary>
 /// Settings and scene references for survival-mode debugging; the class holds only fields.
 /// </summary>
-public class SurvivalDebugScripts : MonoBehaviour
+public partial class SurvivalDebugScripts : MonoBehaviour
 {
 	public BehaviorTree initBehaviour;
 

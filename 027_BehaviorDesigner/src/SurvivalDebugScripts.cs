@@ -15,6 +15,65 @@ using Pathfinding;
 
 public partial class SurvivalDebugScripts : MonoBehaviour
 {
+	// Handles of the native fields and methods that the pieces of SurvivalDebugScripts use; no token for them is in
+	// the project, so the static constructor binds them by name.
+	private static readonly IntPtr NativeFieldInfoPtr_toggleInvisibilityToAI;
+	private static readonly IntPtr NativeFieldInfoPtr_forceAzazelBloodPool;
+	private static readonly IntPtr NativeFieldInfoPtr_giveEXPButton;
+	private static readonly IntPtr NativeFieldInfoPtr_forceIntenseWeather;
+	private static readonly IntPtr NativeFieldInfoPtr_forceRenderAllOcclusionAreas;
+	private static readonly IntPtr NativeFieldInfoPtr_teleportToAzazelButton;
+	private static readonly IntPtr NativeFieldInfoPtr_teleportToNextKnockoutSpawnPointButton;
+	private static readonly IntPtr NativeFieldInfoPtr_resetChallenge1Button;
+	private static readonly IntPtr NativeFieldInfoPtr_resetChallenge2Button;
+	private static readonly IntPtr NativeFieldInfoPtr_resetChallenge3Button;
+	private static readonly IntPtr NativeFieldInfoPtr_completeChallenge1Button;
+	private static readonly IntPtr NativeFieldInfoPtr_completeChallenge2Button;
+	private static readonly IntPtr NativeFieldInfoPtr_completeChallenge3Button;
+	private static readonly IntPtr NativeFieldInfoPtr_aiGlobalVars;
+	private static readonly IntPtr NativeFieldInfoPtr_locomotion;
+	private static readonly IntPtr NativeFieldInfoPtr_astarMovementAbility;
+	private static readonly IntPtr NativeFieldInfoPtr_speedChangeAbility;
+	private static readonly IntPtr NativeFieldInfoPtr_aIDestinationSetter;
+	private static readonly IntPtr NativeFieldInfoPtr_richAI;
+	private static readonly IntPtr NativeFieldInfoPtr_annaAnimator;
+	private static readonly IntPtr NativeFieldInfoPtr_mainBehaviour;
+
+	static SurvivalDebugScripts()
+	{
+		Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SurvivalDebugScripts");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr);
+		NativeFieldInfoPtr_toggleInvisibilityToAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "toggleInvisibilityToAI");
+		NativeFieldInfoPtr_forceAzazelBloodPool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "forceAzazelBloodPool");
+		NativeFieldInfoPtr_giveEXPButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "giveEXPButton");
+		NativeFieldInfoPtr_forceIntenseWeather = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "forceIntenseWeather");
+		NativeFieldInfoPtr_forceRenderAllOcclusionAreas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "forceRenderAllOcclusionAreas");
+		NativeFieldInfoPtr_teleportToAzazelButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "teleportToAzazelButton");
+		NativeFieldInfoPtr_teleportToNextKnockoutSpawnPointButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "teleportToNextKnockoutSpawnPointButton");
+		NativeFieldInfoPtr_resetChallenge1Button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "resetChallenge1Button");
+		NativeFieldInfoPtr_resetChallenge2Button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "resetChallenge2Button");
+		NativeFieldInfoPtr_resetChallenge3Button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "resetChallenge3Button");
+		NativeFieldInfoPtr_completeChallenge1Button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "completeChallenge1Button");
+		NativeFieldInfoPtr_completeChallenge2Button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "completeChallenge2Button");
+		NativeFieldInfoPtr_completeChallenge3Button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "completeChallenge3Button");
+		NativeFieldInfoPtr_aiGlobalVars = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "aiGlobalVars");
+		NativeFieldInfoPtr_locomotion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "locomotion");
+		NativeFieldInfoPtr_astarMovementAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "astarMovementAbility");
+		NativeFieldInfoPtr_speedChangeAbility = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "speedChangeAbility");
+		NativeFieldInfoPtr_aIDestinationSetter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "aIDestinationSetter");
+		NativeFieldInfoPtr_richAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "richAI");
+		NativeFieldInfoPtr_annaAnimator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "annaAnimator");
+		NativeFieldInfoPtr_mainBehaviour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalDebugScripts>.NativeClassPtr, "mainBehaviour");
+	}
+
+	/// <summary>
+	/// Wraps an existing native object; no native constructor runs.
+	/// </summary>
+	public SurvivalDebugScripts(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Each button and component property below reads and writes the matching native field through
 	/// the two helpers at the end, so setting a property changes the game object itself, not a

@@ -14,6 +14,59 @@ using global::BehaviorDesigner.Runtime;
 
 public partial class SurvivalDemonBehaviour : EntityEventListener<IEnemyState>
 {
+	// Handles of the native fields and methods that the pieces of SurvivalDemonBehaviour use; no token for them is in
+	// the project, so the static constructor binds them by name.
+	private static readonly IntPtr NativeMethodInfoPtr_OnPathComplete_Private_Void_Path_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ClearLastDestination_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnPursueStart_Private_Void_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnPursueTargetChanged_Private_Void_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnPursueEnd_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HoldPlayer_Public_Void_BoltEntity_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LetGoFallback_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetHeldPlayer_Public_BoltEntity_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LetGoOfPlayer_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDemonHoldingPlayer_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnMoving_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetWheelchairMoving_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAbilityFloatData_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsSpawning_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDemonKill_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetMainBehavior_Public_Behavior_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static SurvivalDemonBehaviour()
+	{
+		Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SurvivalDemonBehaviour");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr);
+		NativeMethodInfoPtr_OnPathComplete_Private_Void_Path_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "OnPathComplete", "System.Void", "Pathfinding.Path");
+		NativeMethodInfoPtr_ClearLastDestination_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "ClearLastDestination", "System.Void");
+		NativeMethodInfoPtr_OnPursueStart_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "OnPursueStart", "System.Void", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_OnPursueTargetChanged_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "OnPursueTargetChanged", "System.Void", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_OnPursueEnd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "OnPursueEnd", "System.Void");
+		NativeMethodInfoPtr_HoldPlayer_Public_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "HoldPlayer", "System.Void", "Photon.Bolt.BoltEntity");
+		NativeMethodInfoPtr_LetGoFallback_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "LetGoFallback", "System.Collections.IEnumerator");
+		NativeMethodInfoPtr_GetHeldPlayer_Public_BoltEntity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "GetHeldPlayer", "Photon.Bolt.BoltEntity");
+		NativeMethodInfoPtr_LetGoOfPlayer_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "LetGoOfPlayer", "System.Void");
+		NativeMethodInfoPtr_OnDemonHoldingPlayer_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "OnDemonHoldingPlayer", "System.Void");
+		NativeMethodInfoPtr_OnMoving_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "OnMoving", "System.Void");
+		NativeMethodInfoPtr_SetWheelchairMoving_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "SetWheelchairMoving", "System.Void");
+		NativeMethodInfoPtr_OnAbilityFloatData_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "OnAbilityFloatData", "System.Void");
+		NativeMethodInfoPtr_IsSpawning_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "IsSpawning", "System.Boolean");
+		NativeMethodInfoPtr_OnDemonKill_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "OnDemonKill", "System.Void");
+		NativeMethodInfoPtr_GetMainBehavior_Public_Behavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "GetMainBehavior", "BehaviorDesigner.Runtime.Behavior");
+		NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, "OnDestroy", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SurvivalDemonBehaviour>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	/// <summary>
+	/// Wraps an existing native object; no native constructor runs.
+	/// </summary>
+	public SurvivalDemonBehaviour(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Forwards a finished path result to the native method; the single argument slot is
 	/// stack-allocated and lives only for this call.

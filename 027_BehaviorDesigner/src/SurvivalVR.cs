@@ -7,6 +7,67 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 public partial class SurvivalVR : MonoBehaviour {
+    // Handles of the native fields and methods that the pieces of SurvivalVR use; no token for them is in
+    // the project, so the static constructor binds them by name.
+    private static readonly IntPtr NativeFieldInfoPtr_flashlightBatteryCircle;
+    private static readonly IntPtr NativeFieldInfoPtr_flashlightBatteryCircleBonus;
+    private static readonly IntPtr NativeFieldInfoPtr_flashlightBatteryCircleBonusHard;
+    private static readonly IntPtr NativeFieldInfoPtr_m_DropObjectParent;
+    private static readonly IntPtr NativeFieldInfoPtr_m_HandMaterial;
+    private static readonly IntPtr NativeFieldInfoPtr_m_HandRenderers;
+    private static readonly IntPtr NativeFieldInfoPtr_m_Hands;
+    private static readonly IntPtr NativeFieldInfoPtr_m_InteractHandPositionOffset;
+    private static readonly IntPtr NativeFieldInfoPtr_m_FlashlightHandPositionOffset;
+    private static readonly IntPtr NativeFieldInfoPtr_m_LeftHand;
+    private static readonly IntPtr NativeFieldInfoPtr_m_LeftHandAnimator;
+    private static readonly IntPtr NativeFieldInfoPtr_m_LeftHandedMode;
+    private static readonly IntPtr NativeFieldInfoPtr_m_LeftVRHand;
+    private static readonly IntPtr NativeFieldInfoPtr_m_LeftVRHandUI;
+    private static readonly IntPtr NativeFieldInfoPtr_m_RightHand;
+    private static readonly IntPtr NativeFieldInfoPtr_m_RightHandAnimator;
+    private static readonly IntPtr NativeFieldInfoPtr_m_RightVRHand;
+    private static readonly IntPtr NativeFieldInfoPtr_m_RightVRHandUI;
+    private static readonly IntPtr NativeFieldInfoPtr_m_BackgroundCanvas;
+    private static readonly IntPtr NativeFieldInfoPtr_m_OverlayCanvas;
+    private static readonly IntPtr NativeFieldInfoPtr_m_TrackedDeviceRaycaster;
+    private static readonly IntPtr NativeFieldInfoPtr_uiFlashlightBatteryCircle;
+
+    static SurvivalVR()
+    {
+        Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SurvivalVR");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr);
+        NativeFieldInfoPtr_flashlightBatteryCircle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "flashlightBatteryCircle");
+        NativeFieldInfoPtr_flashlightBatteryCircleBonus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "flashlightBatteryCircleBonus");
+        NativeFieldInfoPtr_flashlightBatteryCircleBonusHard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "flashlightBatteryCircleBonusHard");
+        NativeFieldInfoPtr_m_DropObjectParent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_DropObjectParent");
+        NativeFieldInfoPtr_m_HandMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_HandMaterial");
+        NativeFieldInfoPtr_m_HandRenderers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_HandRenderers");
+        NativeFieldInfoPtr_m_Hands = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_Hands");
+        NativeFieldInfoPtr_m_InteractHandPositionOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_InteractHandPositionOffset");
+        NativeFieldInfoPtr_m_FlashlightHandPositionOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_FlashlightHandPositionOffset");
+        NativeFieldInfoPtr_m_LeftHand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_LeftHand");
+        NativeFieldInfoPtr_m_LeftHandAnimator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_LeftHandAnimator");
+        NativeFieldInfoPtr_m_LeftHandedMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_LeftHandedMode");
+        NativeFieldInfoPtr_m_LeftVRHand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_LeftVRHand");
+        NativeFieldInfoPtr_m_LeftVRHandUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_LeftVRHandUI");
+        NativeFieldInfoPtr_m_RightHand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_RightHand");
+        NativeFieldInfoPtr_m_RightHandAnimator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_RightHandAnimator");
+        NativeFieldInfoPtr_m_RightVRHand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_RightVRHand");
+        NativeFieldInfoPtr_m_RightVRHandUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_RightVRHandUI");
+        NativeFieldInfoPtr_m_BackgroundCanvas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_BackgroundCanvas");
+        NativeFieldInfoPtr_m_OverlayCanvas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_OverlayCanvas");
+        NativeFieldInfoPtr_m_TrackedDeviceRaycaster = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "m_TrackedDeviceRaycaster");
+        NativeFieldInfoPtr_uiFlashlightBatteryCircle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SurvivalVR>.NativeClassPtr, "uiFlashlightBatteryCircle");
+    }
+
+    /// <summary>
+    /// Wraps an existing native object; no native constructor runs.
+    /// </summary>
+    public SurvivalVR(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
 
     /// <summary>
     /// Each accessor finds the field by adding the field offset that the runtime reports to the

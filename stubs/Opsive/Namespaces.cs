@@ -75,3 +75,81 @@ namespace Opsive.Shared.StateSystem
         }
     }
 }
+
+namespace Opsive.UltimateCharacterController.Character.Abilities.Melee
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Character.Abilities.AI
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Character.Effects
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Traits
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Traits.Damage
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Stealth
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Networking
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Networking.Surrogate
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Networking.Traits
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Networking.Traits.Damage
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Networking.Game
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Networking.Character
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Opsive.UltimateCharacterController.Networking.Utility
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}

@@ -2,4 +2,6 @@
 // using directive, but uses no type from it.
 namespace Bolt
 {
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
 }
