@@ -80,6 +80,35 @@ public partial class AzazelAprilBehaviour : SurvivalAzazelBehaviour
         }
     }
 
+    /// <summary>
+    /// Wraps an existing native demon; the closures' back references make these from native pointers.
+    /// </summary>
+    public AzazelAprilBehaviour(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// Resolves the native class before the nested closures look themselves up under it, then the
+    /// fields the properties above read.
+    /// </summary>
+    static AzazelAprilBehaviour()
+    {
+        Il2CppClassPointerStore<AzazelAprilBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AzazelAprilBehaviour");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AzazelAprilBehaviour>.NativeClassPtr);
+        AzazelAprilBehaviour.NativeFieldInfoPtr_m_DefaultVeilClothForceUp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelAprilBehaviour>.NativeClassPtr, "m_DefaultVeilClothForceUp");
+        AzazelAprilBehaviour.NativeFieldInfoPtr_m_UpsideDownBurnCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelAprilBehaviour>.NativeClassPtr, "m_UpsideDownBurnCount");
+        AzazelAprilBehaviour.NativeFieldInfoPtr_m_IsEasyMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelAprilBehaviour>.NativeClassPtr, "m_IsEasyMode");
+        AzazelAprilBehaviour.NativeFieldInfoPtr__LastRealmTraverseTime_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelAprilBehaviour>.NativeClassPtr, "<LastRealmTraverseTime>k__BackingField");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_DefaultVeilClothForceUp;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_UpsideDownBurnCount;
+
+    private static readonly IntPtr NativeFieldInfoPtr_m_IsEasyMode;
+
+    private static readonly IntPtr NativeFieldInfoPtr__LastRealmTraverseTime_k__BackingField;
+
     [ObfuscatedName("AzazelAprilBehaviour/<>c__DisplayClass82_0")]
     public sealed class __c__DisplayClass82_0 : Il2CppSystem.Object
     {
@@ -441,9 +470,32 @@ public partial class AzazelAprilBehaviour : SurvivalAzazelBehaviour
         }
 
         /// <summary>
-        /// These field and method handles are never assigned in the code shown here. Using them
-        /// before they are set passes a zero handle to the runtime.
+        /// Finds the iterator's class under the demon's class. No token for its methods is in the
+        /// project, so they are bound by name and signature.
         /// </summary>
+        static _DelayAttachLookSource_d__95()
+        {
+            Il2CppClassPointerStore<_DelayAttachLookSource_d__95>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AzazelAprilBehaviour>.NativeClassPtr, "<DelayAttachLookSource>d__95");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DelayAttachLookSource_d__95>.NativeClassPtr);
+            IntPtr classPtr = Il2CppClassPointerStore<_DelayAttachLookSource_d__95>.NativeClassPtr;
+            AzazelAprilBehaviour._DelayAttachLookSource_d__95.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+            AzazelAprilBehaviour._DelayAttachLookSource_d__95.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(classPtr, "<>2__current");
+            AzazelAprilBehaviour._DelayAttachLookSource_d__95.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(classPtr, "<>4__this");
+            AzazelAprilBehaviour._DelayAttachLookSource_d__95.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.Int32");
+            AzazelAprilBehaviour._DelayAttachLookSource_d__95.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.IDisposable.Dispose", "System.Void");
+            AzazelAprilBehaviour._DelayAttachLookSource_d__95.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+            AzazelAprilBehaviour._DelayAttachLookSource_d__95.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            AzazelAprilBehaviour._DelayAttachLookSource_d__95.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            AzazelAprilBehaviour._DelayAttachLookSource_d__95.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
+        /// <summary>
+        /// Wraps an existing native iterator; no native object is created here.
+        /// </summary>
+        public _DelayAttachLookSource_d__95(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr___1__state;
 
         private static readonly IntPtr NativeFieldInfoPtr___2__current;

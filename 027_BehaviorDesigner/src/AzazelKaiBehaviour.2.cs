@@ -14,6 +14,36 @@ public partial class AzazelKaiBehaviour : SurvivalAzazelBehaviour
 {
 	public sealed partial class _WaitForCrawlingToSwitchRenderersBack_d__56 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___2__current;
+
+		private static readonly nint NativeFieldInfoPtr_player;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr__playerState_5__2;
+
+		/// <summary>
+		/// Finds the iterator's class under the demon's class, then the fields the properties below
+		/// read; the pointers of the other iterator are its own and private.
+		/// </summary>
+		static _WaitForCrawlingToSwitchRenderersBack_d__56()
+		{
+			Il2CppClassPointerStore<_WaitForCrawlingToSwitchRenderersBack_d__56>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "<WaitForCrawlingToSwitchRenderersBack>d__56");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitForCrawlingToSwitchRenderersBack_d__56>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForCrawlingToSwitchRenderersBack_d__56>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForCrawlingToSwitchRenderersBack_d__56>.NativeClassPtr, "player");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForCrawlingToSwitchRenderersBack_d__56>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__playerState_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForCrawlingToSwitchRenderersBack_d__56>.NativeClassPtr, "<playerState>5__2");
+		}
+
+		/// <summary>
+		/// Wraps an existing native iterator; no native object is created here.
+		/// </summary>
+		public _WaitForCrawlingToSwitchRenderersBack_d__56(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public Il2CppSystem.Object __2__current
 		{
 			get { return ReadField<Il2CppSystem.Object>(NativeFieldInfoPtr___2__current); }

@@ -384,4 +384,68 @@ public partial class AzazelKaiBehaviour : SurvivalAzazelBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalCutoffs), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
+
+	/// <summary>
+	/// Wraps an existing native demon; the object pool and the iterators' back references make these
+	/// from native pointers.
+	/// </summary>
+	public AzazelKaiBehaviour(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// Resolves the native class before the nested iterators look themselves up under it, then the
+	/// fields the properties above read.
+	/// </summary>
+	static AzazelKaiBehaviour()
+	{
+		Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AzazelKaiBehaviour");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr);
+		NativeFieldInfoPtr_checkLandedCo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "checkLandedCo");
+		NativeFieldInfoPtr_recentlyLanded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "recentlyLanded");
+		NativeFieldInfoPtr_subCharacterLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "subCharacterLayerMask");
+		NativeFieldInfoPtr_solidObjectsLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "solidObjectsLayerMask");
+		NativeFieldInfoPtr_lineOfSightLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "lineOfSightLayerMask");
+		NativeFieldInfoPtr_manholeTraversableTagMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "manholeTraversableTagMask");
+		NativeFieldInfoPtr_throwPieHit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "throwPieHit");
+		NativeFieldInfoPtr_throwPiePlayerEntity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "throwPiePlayerEntity");
+		NativeFieldInfoPtr_match = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "match");
+		NativeFieldInfoPtr_matchRigidbody = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "matchRigidbody");
+		NativeFieldInfoPtr_playerToChaseVar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "playerToChaseVar");
+		NativeFieldInfoPtr_ragdollCamLookAtRot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "ragdollCamLookAtRot");
+		NativeFieldInfoPtr_playerBeingKnockedOut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "playerBeingKnockedOut");
+		NativeFieldInfoPtr_colorGradingController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "colorGradingController");
+		NativeFieldInfoPtr_originalCutoffs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AzazelKaiBehaviour>.NativeClassPtr, "originalCutoffs");
+	}
+
+	private static readonly nint NativeFieldInfoPtr_checkLandedCo;
+
+	private static readonly nint NativeFieldInfoPtr_recentlyLanded;
+
+	private static readonly nint NativeFieldInfoPtr_subCharacterLayerMask;
+
+	private static readonly nint NativeFieldInfoPtr_solidObjectsLayerMask;
+
+	private static readonly nint NativeFieldInfoPtr_lineOfSightLayerMask;
+
+	private static readonly nint NativeFieldInfoPtr_manholeTraversableTagMask;
+
+	private static readonly nint NativeFieldInfoPtr_throwPieHit;
+
+	private static readonly nint NativeFieldInfoPtr_throwPiePlayerEntity;
+
+	private static readonly nint NativeFieldInfoPtr_match;
+
+	private static readonly nint NativeFieldInfoPtr_matchRigidbody;
+
+	private static readonly nint NativeFieldInfoPtr_playerToChaseVar;
+
+	private static readonly nint NativeFieldInfoPtr_ragdollCamLookAtRot;
+
+	private static readonly nint NativeFieldInfoPtr_playerBeingKnockedOut;
+
+	private static readonly nint NativeFieldInfoPtr_colorGradingController;
+
+	private static readonly nint NativeFieldInfoPtr_originalCutoffs;
 }

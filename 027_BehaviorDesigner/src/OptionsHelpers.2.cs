@@ -223,4 +223,146 @@ public partial class OptionsHelpers : MonoBehaviour
     {
         *(bool*)NativeFieldAddress(fieldInfo) = value;
     }
+
+    /// <summary>
+    /// Resolves the native class, the fields below and the methods of the first piece. No token for
+    /// these methods is in the project, so they are bound by name and signature.
+    /// </summary>
+    static OptionsHelpers()
+    {
+        Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "OptionsHelpers");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr);
+        OptionsHelpers.NativeFieldInfoPtr_brightnessController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "brightnessController");
+        OptionsHelpers.NativeFieldInfoPtr_altTabWarning = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "altTabWarning");
+        OptionsHelpers.NativeFieldInfoPtr_resolutionModalItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "resolutionModalItem");
+        OptionsHelpers.NativeFieldInfoPtr_keyBindingPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "keyBindingPrefab");
+        OptionsHelpers.NativeFieldInfoPtr_keyBindingCategoryHeaderPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "keyBindingCategoryHeaderPrefab");
+        OptionsHelpers.NativeFieldInfoPtr_keyBindingFilledFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "keyBindingFilledFrame");
+        OptionsHelpers.NativeFieldInfoPtr_keyBindingEmptyFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "keyBindingEmptyFrame");
+        OptionsHelpers.NativeFieldInfoPtr_mixer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "mixer");
+        OptionsHelpers.NativeFieldInfoPtr_characterData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "characterData");
+        OptionsHelpers.NativeFieldInfoPtr_robes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "robes");
+        OptionsHelpers.NativeFieldInfoPtr_outfits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "outfits");
+        OptionsHelpers.NativeFieldInfoPtr_perks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "perks");
+        OptionsHelpers.NativeFieldInfoPtr_flashlights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "flashlights");
+        OptionsHelpers.NativeFieldInfoPtr_pets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "pets");
+        OptionsHelpers.NativeFieldInfoPtr_emotes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "emotes");
+        OptionsHelpers.NativeFieldInfoPtr__isProfanityAllowed_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "<isProfanityAllowed>k__BackingField");
+        OptionsHelpers.NativeFieldInfoPtr__gamepadRumble_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "<gamepadRumble>k__BackingField");
+        OptionsHelpers.NativeFieldInfoPtr__htcObrirexTrackpadClickMode_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "<htcObrirexTrackpadClickMode>k__BackingField");
+        OptionsHelpers.NativeFieldInfoPtr__vrHandTracking_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "<vrHandTracking>k__BackingField");
+        OptionsHelpers.NativeFieldInfoPtr__inGame_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "<inGame>k__BackingField");
+        OptionsHelpers.NativeFieldInfoPtr__tutorialsDisabled_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "<tutorialsDisabled>k__BackingField");
+        OptionsHelpers.NativeFieldInfoPtr__bloodEffects_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "<bloodEffects>k__BackingField");
+        OptionsHelpers.NativeFieldInfoPtr__ventAutoCrouch_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "<ventAutoCrouch>k__BackingField");
+        OptionsHelpers.NativeFieldInfoPtr__classicEmotes_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "<classicEmotes>k__BackingField");
+        OptionsHelpers.NativeFieldInfoPtr_debugUnlockAll = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "debugUnlockAll");
+        OptionsHelpers.NativeMethodInfoPtr_OnResolutionClick_Public_Void_CanvasGroup_GameObject_Button_Button_Dropdown_AudioSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "OnResolutionClick", "System.Void", "UnityEngine.CanvasGroup", "UnityEngine.GameObject", "UnityEngine.UI.Button", "UnityEngine.UI.Button", "UnityEngine.UI.Dropdown", "UnityEngine.AudioSource");
+        OptionsHelpers.NativeMethodInfoPtr_PopulateResolutions_Private_Void_GameObject_Button_Button_Dropdown_AudioSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "PopulateResolutions", "System.Void", "UnityEngine.GameObject", "UnityEngine.UI.Button", "UnityEngine.UI.Button", "UnityEngine.UI.Dropdown", "UnityEngine.AudioSource");
+        OptionsHelpers.NativeMethodInfoPtr_OnResolutionApplyClick_Public_Void_CanvasGroup_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "OnResolutionApplyClick", "System.Void", "UnityEngine.CanvasGroup", "UnityEngine.UI.Button");
+        OptionsHelpers.NativeMethodInfoPtr_UpdateResolutionApplyState_Private_Void_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "UpdateResolutionApplyState", "System.Void", "UnityEngine.UI.Button");
+        OptionsHelpers.NativeMethodInfoPtr_SetAltTabWarning_Public_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "SetAltTabWarning", "System.Void", "UnityEngine.GameObject");
+        OptionsHelpers.NativeMethodInfoPtr_GetResolution_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "GetResolution", "System.String");
+        OptionsHelpers.NativeMethodInfoPtr_PopulateDisplayMonitorDropdown_Public_Void_Dropdown_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "PopulateDisplayMonitorDropdown", "System.Void", "UnityEngine.UI.Dropdown", "UnityEngine.UI.Button");
+        OptionsHelpers.NativeMethodInfoPtr_GetActionCategoryLocalizationKey_Private_String_InputCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "GetActionCategoryLocalizationKey", "System.String", "Rewired.InputCategory");
+        OptionsHelpers.NativeMethodInfoPtr_StartListeningForBinding_Private_Void_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "StartListeningForBinding", "System.Void", "UnityEngine.UI.Button");
+        OptionsHelpers.NativeMethodInfoPtr_StopListeningForKeyBindings_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "StopListeningForKeyBindings", "System.Void");
+        OptionsHelpers.NativeMethodInfoPtr_IsListeningForBinding_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "IsListeningForBinding", "System.Boolean");
+        OptionsHelpers.NativeMethodInfoPtr_SurvivalStringToPrefabId_Public_PrefabId_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "SurvivalStringToPrefabId", "Photon.Bolt.PrefabId", "System.String");
+        OptionsHelpers.NativeMethodInfoPtr_IsCharacterUnlocked_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "IsCharacterUnlocked", "System.Boolean", "System.String");
+        OptionsHelpers.NativeMethodInfoPtr_GetCharacterAvatar_Public_Sprite_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "GetCharacterAvatar", "UnityEngine.Sprite", "System.String");
+        OptionsHelpers.NativeMethodInfoPtr_GetCharacterBio_Public_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "GetCharacterBio", "System.String", "System.String");
+        OptionsHelpers.NativeMethodInfoPtr_GetCharacterData_Public_CharacterData_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "GetCharacterData", "CharacterData", "System.String");
+        OptionsHelpers.NativeMethodInfoPtr_GetPerkSprite_Public_Sprite_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "GetPerkSprite", "UnityEngine.Sprite", "System.String");
+        OptionsHelpers.NativeMethodInfoPtr_GetPerkByName_Public_CharacterPerk_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "GetPerkByName", "CharacterPerk", "System.String");
+        OptionsHelpers.NativeMethodInfoPtr_GetFlashlightByName_Public_CharacterFlashlight_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, false, "GetFlashlightByName", "CharacterFlashlight", "System.String");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_brightnessController;
+
+    private static readonly IntPtr NativeFieldInfoPtr_altTabWarning;
+
+    private static readonly IntPtr NativeFieldInfoPtr_resolutionModalItem;
+
+    private static readonly IntPtr NativeFieldInfoPtr_keyBindingPrefab;
+
+    private static readonly IntPtr NativeFieldInfoPtr_keyBindingCategoryHeaderPrefab;
+
+    private static readonly IntPtr NativeFieldInfoPtr_keyBindingFilledFrame;
+
+    private static readonly IntPtr NativeFieldInfoPtr_keyBindingEmptyFrame;
+
+    private static readonly IntPtr NativeFieldInfoPtr_mixer;
+
+    private static readonly IntPtr NativeFieldInfoPtr_characterData;
+
+    private static readonly IntPtr NativeFieldInfoPtr_robes;
+
+    private static readonly IntPtr NativeFieldInfoPtr_outfits;
+
+    private static readonly IntPtr NativeFieldInfoPtr_perks;
+
+    private static readonly IntPtr NativeFieldInfoPtr_flashlights;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pets;
+
+    private static readonly IntPtr NativeFieldInfoPtr_emotes;
+
+    private static readonly IntPtr NativeFieldInfoPtr__isProfanityAllowed_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__gamepadRumble_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__htcObrirexTrackpadClickMode_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__vrHandTracking_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__inGame_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__tutorialsDisabled_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__bloodEffects_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__ventAutoCrouch_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__classicEmotes_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr_debugUnlockAll;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnResolutionClick_Public_Void_CanvasGroup_GameObject_Button_Button_Dropdown_AudioSource_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PopulateResolutions_Private_Void_GameObject_Button_Button_Dropdown_AudioSource_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnResolutionApplyClick_Public_Void_CanvasGroup_Button_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateResolutionApplyState_Private_Void_Button_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetAltTabWarning_Public_Void_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetResolution_Public_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PopulateDisplayMonitorDropdown_Public_Void_Dropdown_Button_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetActionCategoryLocalizationKey_Private_String_InputCategory_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_StartListeningForBinding_Private_Void_Button_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_StopListeningForKeyBindings_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsListeningForBinding_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SurvivalStringToPrefabId_Public_PrefabId_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsCharacterUnlocked_Public_Boolean_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetCharacterAvatar_Public_Sprite_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetCharacterBio_Public_String_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetCharacterData_Public_CharacterData_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetPerkSprite_Public_Sprite_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetPerkByName_Public_CharacterPerk_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetFlashlightByName_Public_CharacterFlashlight_String_0;
 }

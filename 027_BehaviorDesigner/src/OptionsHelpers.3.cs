@@ -11,6 +11,23 @@ public partial class OptionsHelpers : MonoBehaviour
 
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9__122_1;
+
+        /// <summary>
+        /// Finds the nested class under OptionsHelpers, then the static field that caches the
+        /// delegate.
+        /// </summary>
+        static __c()
+        {
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<OptionsHelpers>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9__122_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__122_1");
+        }
+
+        public __c(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe static Il2CppSystem.Action<Rewired.InputMapper.StoppedEventData> __9__122_1
         {
             get

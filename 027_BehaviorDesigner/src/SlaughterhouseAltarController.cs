@@ -535,6 +535,98 @@ public partial class SlaughterhouseAltarController : SurvivalObjectBurnControlle
 		}
 	}
 
+	/// <summary>
+	/// Wraps an existing native altar; the object pool makes these from native pointers.
+	/// </summary>
+	public SlaughterhouseAltarController(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// Resolves the native class and the fields the properties above read.
+	/// </summary>
+	static SlaughterhouseAltarController()
+	{
+		Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SlaughterhouseAltarController");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr);
+		SlaughterhouseAltarController.NativeFieldInfoPtr_chainImpactAudioSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "chainImpactAudioSource");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_chainDownClip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "chainDownClip");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_chainUpClip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "chainUpClip");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_chainUpImpactClip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "chainUpImpactClip");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_cageGoatSpawnPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "cageGoatSpawnPoint");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_hookInitialPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "hookInitialPosition");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_hookPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "hookPosition");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_hookLeanTweenID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "hookLeanTweenID");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_crankCo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "crankCo");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_prevFloatMetadata = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "prevFloatMetadata");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_leverDownDone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "leverDownDone");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_spawnedFinalPigs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "spawnedFinalPigs");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_initialPigs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "initialPigs");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_crankEndResetPlayed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "crankEndResetPlayed");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_originalRateOverTimes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "originalRateOverTimes");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_originalPigGibsBurstCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "originalPigGibsBurstCount");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_originalDunkerPentagramBloodYPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "originalDunkerPentagramBloodYPos");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_dunkerPentagramBloodMatInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "dunkerPentagramBloodMatInstance");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_dunkerPowerLoopCo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "dunkerPowerLoopCo");
+		SlaughterhouseAltarController.NativeFieldInfoPtr__playerCranking_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "<playerCranking>k__BackingField");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_purgatoryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "purgatoryIndex");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_mazeIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "mazeIndex");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_numPurgatoryCorpsesToDestroy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "numPurgatoryCorpsesToDestroy");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_crankMaxRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "crankMaxRotation");
+		SlaughterhouseAltarController.NativeFieldInfoPtr_animalGateSpawnPoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "animalGateSpawnPoints");
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_chainImpactAudioSource;
+
+	private static readonly IntPtr NativeFieldInfoPtr_chainDownClip;
+
+	private static readonly IntPtr NativeFieldInfoPtr_chainUpClip;
+
+	private static readonly IntPtr NativeFieldInfoPtr_chainUpImpactClip;
+
+	private static readonly IntPtr NativeFieldInfoPtr_cageGoatSpawnPoint;
+
+	private static readonly IntPtr NativeFieldInfoPtr_hookInitialPosition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_hookPosition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_hookLeanTweenID;
+
+	private static readonly IntPtr NativeFieldInfoPtr_crankCo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_prevFloatMetadata;
+
+	private static readonly IntPtr NativeFieldInfoPtr_leverDownDone;
+
+	private static readonly IntPtr NativeFieldInfoPtr_spawnedFinalPigs;
+
+	private static readonly IntPtr NativeFieldInfoPtr_initialPigs;
+
+	private static readonly IntPtr NativeFieldInfoPtr_crankEndResetPlayed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_originalRateOverTimes;
+
+	private static readonly IntPtr NativeFieldInfoPtr_originalPigGibsBurstCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_originalDunkerPentagramBloodYPos;
+
+	private static readonly IntPtr NativeFieldInfoPtr_dunkerPentagramBloodMatInstance;
+
+	private static readonly IntPtr NativeFieldInfoPtr_dunkerPowerLoopCo;
+
+	private static readonly IntPtr NativeFieldInfoPtr__playerCranking_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr_purgatoryIndex;
+
+	private static readonly IntPtr NativeFieldInfoPtr_mazeIndex;
+
+	private static readonly IntPtr NativeFieldInfoPtr_numPurgatoryCorpsesToDestroy;
+
+	private static readonly IntPtr NativeFieldInfoPtr_crankMaxRotation;
+
+	private static readonly IntPtr NativeFieldInfoPtr_animalGateSpawnPoints;
+
 	[Serializable]
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("SlaughterhouseAltarController/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
@@ -548,5 +640,24 @@ public partial class SlaughterhouseAltarController : SurvivalObjectBurnControlle
 		private static readonly IntPtr NativeFieldInfoPtr___9__72_0;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__Awake_b__72_0_Internal_AnimalGateSpawnPoint_GameObject_0;
+
+		/// <summary>
+		/// Finds the nested class under the altar's class. No token for its methods is in the
+		/// project, so they are bound by name and signature.
+		/// </summary>
+		static __c()
+		{
+			Il2CppClassPointerStore<SlaughterhouseAltarController.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SlaughterhouseAltarController.__c>.NativeClassPtr);
+			SlaughterhouseAltarController.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController.__c>.NativeClassPtr, "<>9");
+			SlaughterhouseAltarController.__c.NativeFieldInfoPtr___9__72_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController.__c>.NativeClassPtr, "<>9__72_0");
+			SlaughterhouseAltarController.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			SlaughterhouseAltarController.__c.NativeMethodInfoPtr__Awake_b__72_0_Internal_AnimalGateSpawnPoint_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlaughterhouseAltarController.__c>.NativeClassPtr, false, "<Awake>b__72_0", "AnimalGateSpawnPoint", "UnityEngine.GameObject");
+		}
+
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 }

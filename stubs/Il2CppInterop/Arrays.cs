@@ -48,8 +48,12 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        // The length is cast to long: an int argument would bind to the (IntPtr) constructor instead.
-        public Il2CppStructArray(T[] array) : this((long)array.Length)
+        /// <summary>A new array of the given length; an int length would otherwise bind to the pointer constructor.</summary>
+        public Il2CppStructArray(int size) : this((long)size)
+        {
+        }
+
+        public Il2CppStructArray(T[] array) : this(array.Length)
         {
             for (int i = 0; i < array.Length; i++)
                 this[i] = array[i];
@@ -75,8 +79,12 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        // The length is cast to long: an int argument would bind to the (IntPtr) constructor instead.
-        public Il2CppReferenceArray(T[] array) : this((long)array.Length)
+        /// <summary>A new array of the given length; an int length would otherwise bind to the pointer constructor.</summary>
+        public Il2CppReferenceArray(int size) : this((long)size)
+        {
+        }
+
+        public Il2CppReferenceArray(T[] array) : this(array.Length)
         {
             for (int i = 0; i < array.Length; i++)
                 this[i] = array[i];
@@ -99,6 +107,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
 
         public Il2CppStringArray(long size) : base(AllocateArray(size, IntPtr.Size))
+        {
+        }
+
+        /// <summary>A new array of the given length; an int length would otherwise bind to the pointer constructor.</summary>
+        public Il2CppStringArray(int size) : this((long)size)
         {
         }
 
