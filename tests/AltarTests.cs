@@ -26,16 +26,5 @@ namespace Game.Tests
             IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr, "<playerCranking>k__BackingField");
             Assert.Equal(player.Pointer, *(IntPtr*)(altar.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field)));
         }
-
-        [Fact]
-        public void AltarClosureClassIsFoundUnderTheAltar()
-        {
-            IntPtr outer = Il2CppClassPointerStore<SlaughterhouseAltarController>.NativeClassPtr;
-
-            var closure = new SlaughterhouseAltarController.__c(New<SlaughterhouseAltarController.__c>());
-
-            Assert.NotEqual(IntPtr.Zero, closure.Pointer);
-            Assert.Equal(IL2CPP.GetIl2CppNestedType(outer, "<>c"), Il2CppClassPointerStore<SlaughterhouseAltarController.__c>.NativeClassPtr);
-        }
     }
 }

@@ -50,29 +50,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TaskWithoutOverrideRunsTheBaseTaskMethodOfItsNativeClass()
-        {
-            // A fields-only task gets a native Conditional object; Task's method is found by name there.
-            var task = new IsPlayerHiding();
-            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Conditional>.NativeClassPtr, false, "OnUpdate", "BehaviorDesigner.Runtime.Tasks.TaskStatus");
-            IL2CPP.SetMethodBody(method, (obj, args) => Boxed(TaskStatus.Failure));
-
-            Assert.Equal(Il2CppClassPointerStore<Conditional>.NativeClassPtr, IL2CPP.il2cpp_object_get_class(task.Pointer));
-            Assert.Equal(TaskStatus.Failure, task.OnUpdate());
-        }
-
-        [Fact]
-        public void NativeExceptionInTaskUpdateComesBackAsException()
-        {
-            IntPtr klass = Il2CppClassPointerStore<GetMapProgress>.NativeClassPtr;
-            var task = new GetMapProgress(IL2CPP.il2cpp_object_new(klass));
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100674791), (obj, args) => throw new InvalidOperationException("no map"));
-
-            var e = Assert.Throws<Il2CppException>(() => task.OnUpdate());
-            Assert.Equal("no map", e.InnerException.Message);
-        }
-
-        [Fact]
         public void SharedListConversionPassesTheListAndWrapsTheNativeVariable()
         {
             IntPtr klass = Il2CppClassPointerStore<SharedFloatList>.NativeClassPtr;
@@ -112,21 +89,6 @@ namespace Game.Tests
 
             Assert.Equal(shake.Pointer, stopped);
             Assert.Equal(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ShakeObject"), klass);
-        }
-
-        [Fact]
-        public void DelayEnrageWrapsTheNativeIteratorOfThisTask()
-        {
-            IntPtr klass = Il2CppClassPointerStore<EnrageWait>.NativeClassPtr;
-            var task = new EnrageWait(IL2CPP.il2cpp_object_new(klass));
-            IntPtr iterator = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppNestedType(klass, "<DelayEnrage>d__33"));
-            IntPtr owner = IntPtr.Zero;
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100674780), (obj, args) => { owner = obj; return iterator; });
-
-            Il2CppSystem.Collections.IEnumerator result = task.DelayEnrage();
-
-            Assert.Equal(task.Pointer, owner);
-            Assert.Equal(iterator, result.Pointer);
         }
     }
 

@@ -57,19 +57,5 @@ namespace Game.Tests
             Assert.Null(controller.Objects[1]);
             Assert.True(*(bool*)((byte*)controller.Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "isFocused"))));
         }
-
-        [Fact]
-        public void CachedLambdaFieldsOfTheOtherClosureAreFoundAndSeparate()
-        {
-            // The closure's field pointers were never looked up before; each cache now has its own native slot.
-            IntPtr klass = Nested("<>c__DisplayClass22_1");
-            var closure = new BadWordFilter.__c__DisplayClass22_1(IL2CPP.il2cpp_object_new(klass));
-            var func = new Il2CppSystem.Func<string, bool>(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`2")));
-            closure.__9__7 = func;
-            Assert.Equal(func.Pointer, closure.__9__7.Pointer);
-            Assert.Equal(func.Pointer, *(IntPtr*)((byte*)closure.Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "<>9__7"))));
-            Assert.Null(closure.__9__22);
-            Assert.Null(closure.__9__3);
-        }
     }
 }

@@ -32,35 +32,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void NewGhostRunsTheNativeConstructorAndKeepsItsFieldsNatively()
-        {
-            IntPtr built = IntPtr.Zero;
-            IL2CPP.SetMethodBody(GhostMethod(".ctor", "System.Void"), (obj, args) => { built = obj; return IntPtr.Zero; });
-
-            var ghost = new GhostBehaviour();
-            ghost.dissolveDuration = 2.5f;
-            ghost.m_EnemyLayer = 9;
-
-            Assert.Equal(ghost.Pointer, built);
-            var again = new GhostBehaviour(ghost.Pointer);
-            Assert.Equal((2.5f, 9), (again.dissolveDuration, again.m_EnemyLayer));
-        }
-
-        [Fact]
-        public void DetachedRunsTheOverrideOfTheObjectsNativeClassAndRethrowsItsFault()
-        {
-            // A native subclass of the ghost overrides Detached; its body must run, not the ghost's.
-            IntPtr sub = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GhostBehaviourSubclassForTest");
-            IL2CPP.SetMethodBody(GhostMethod("Detached", "System.Void"), (obj, args) => throw new InvalidOperationException("base body ran"));
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(sub, false, "Detached", "System.Void"), (obj, args) => throw new InvalidOperationException("entity gone"));
-            EntityEventListener<IEnemyBasicState> listener = new GhostBehaviour(IL2CPP.il2cpp_object_new(sub));
-
-            var thrown = Assert.Throws<Il2CppException>(() => listener.Detached());
-
-            Assert.Equal("entity gone", thrown.InnerException.Message);
-        }
-
-        [Fact]
         public void DissonanceTrackingLambdaPassesTheStateAndReturnsTheVoiceId()
         {
             IntPtr cls = Il2CppClassPointerStore<DissonancePlayerTracking.__c>.NativeClassPtr;

@@ -25,24 +25,5 @@ namespace Game.Tests
             Assert.Equal((0.1f, 0.2f, 0.3f, 1f), (tool.root.r, tool.root.g, tool.root.b, tool.root.a));
             Assert.Equal((0.9f, 0.8f, 0.7f, 0.5f), (tool.tip.r, tool.tip.g, tool.tip.b, tool.tip.a));
         }
-
-        [Fact]
-        public void NativeConstructorFaultIsRethrownAndSkinDataIsNestedInItsGenerator()
-        {
-            IntPtr klass = IL2CPP.GetIl2CppClass(Asm, Ns, "TextureToolColor");
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663417), (o, a) => throw new InvalidOperationException("ctor failed"));
-            try
-            {
-                var e = Assert.Throws<Il2CppException>(() => new TextureToolColor());
-                Assert.Equal("ctor failed", e.InnerException.Message);
-            }
-            finally
-            {
-                IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663417), null);
-            }
-            // The nested struct is looked up under the fur shell generator's class, not under a zero outer class.
-            IntPtr outer = IL2CPP.GetIl2CppClass(Asm, Ns, "HairDesignerGeneratorFurShellBase");
-            Assert.Equal(IL2CPP.GetIl2CppNestedType(outer, "SkinData"), Il2CppClassPointerStore<HairDesignerGeneratorFurShellBase.SkinData>.NativeClassPtr);
-        }
     }
 }

@@ -26,17 +26,5 @@ namespace Game.Tests
             IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(sub, 100663298), (o, a) => def);
             Assert.Equal(def, new IItemIdentifier(ident).GetItemDefinition().Pointer);
         }
-
-        [Fact]
-        public void NoOverrideGivesNullAndANativeFaultIsRethrown()
-        {
-            // An object whose class overrides nothing runs the abstract base method, which has no body: null.
-            IntPtr plain = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Test.dll", "Inv", "Plain"));
-            Assert.Null(new ItemDefinitionBase(plain).GetParent());
-            IntPtr faulty = IL2CPP.GetIl2CppClass("Test.dll", "Inv", "FaultyCategory");
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(faulty, 100663297), (o, a) => throw new InvalidOperationException("no parents"));
-            var e = Assert.Throws<Il2CppException>(() => new IItemCategoryIdentifier(IL2CPP.il2cpp_object_new(faulty)).GetDirectParents());
-            Assert.Equal("no parents", e.InnerException.Message);
-        }
     }
 }

@@ -94,27 +94,10 @@ namespace Game.Tests
 
     public unsafe class ObrirexHoverHandlerTests
     {
-        private static readonly IntPtr TargetClass = IL2CPP.GetIl2CppClass("OBRIREX.OpenXR.dll", "Game.Tests", "HoverTarget");
-
-        // The handler's own class overrides the abstract OnHover, as the raycaster's targets do.
-        private static IntPtr TargetOnHover => IL2CPP.GetIl2CppMethodByToken(TargetClass, 100664183);
-
-        [Fact]
-        public void OnHoverReachesTheTargetsOwnOverrideWithTheEventData()
-        {
-            var handler = new IHoverHandler(IL2CPP.il2cpp_object_new(TargetClass));
-            var data = new RaycastEventData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RaycastEventData>.NativeClassPtr));
-            IntPtr gotObj = IntPtr.Zero, gotData = IntPtr.Zero;
-            IL2CPP.SetMethodBody(TargetOnHover, (obj, args) => { gotObj = obj; gotData = (IntPtr)args[0]; return IntPtr.Zero; });
-
-            handler.OnHover(data);
-            Assert.Equal(handler.Pointer, gotObj);
-            Assert.Equal(data.Pointer, gotData);
-        }
-
         [Fact]
         public void NativeErrorInOnHoverIsRaised()
         {
+            // The handler's own class overrides the abstract OnHover, as the raycaster's targets do.
             IntPtr otherClass = IL2CPP.GetIl2CppClass("OBRIREX.OpenXR.dll", "Game.Tests", "FailingHoverTarget");
             IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(otherClass, 100664183), (obj, args) => throw new InvalidOperationException("hover failed"));
             var handler = new IHoverHandler(IL2CPP.il2cpp_object_new(otherClass));
@@ -183,17 +166,6 @@ namespace Game.Tests
 
             Assert.Equal("SN-3", tracker.ConvertUserPathToSerialNumber("/user/tracker/3"));
             Assert.Equal(tracker.Pointer, gotObj);
-        }
-
-        [Fact]
-        public void NewTrackerRunsTheNativeConstructorOnANewObjectOfItsClass()
-        {
-            IntPtr constructed = IntPtr.Zero;
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(Klass, false, ".ctor", "System.Void"), (obj, args) => { constructed = obj; return IntPtr.Zero; });
-
-            var tracker = new ObrirexXRTracker();
-            Assert.Equal(tracker.Pointer, constructed);
-            Assert.Equal(Klass, IL2CPP.il2cpp_object_get_class(tracker.Pointer));
         }
     }
 

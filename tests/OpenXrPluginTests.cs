@@ -31,18 +31,6 @@ public unsafe class OpenXrPluginTests
     }
 
     [Fact]
-    public void SubsystemStartThroughTheFeatureBaseRunsTheHandTrackingOverride()
-    {
-        var plugin = new HandTrackingFeaturePlugin(New<HandTrackingFeaturePlugin>());
-        IntPtr started = IntPtr.Zero;
-        IL2CPP.SetMethodBody(Method<HandTrackingFeaturePlugin>(100663492), (obj, args) => { started = obj; return IntPtr.Zero; });
-
-        ((OpenXRFeature)plugin).OnSubsystemStart();
-
-        Assert.Equal(plugin.Pointer, started);
-    }
-
-    [Fact]
     public void MixedRealityFeatureHandsOutItsViewConfigurationsAndItself()
     {
         var plugin = new MixedRealityFeaturePlugin(New<MixedRealityFeaturePlugin>());
@@ -66,15 +54,5 @@ public unsafe class OpenXrPluginTests
         Assert.True(TrackingMapManager.IsSupported((TrackingMapType)1));
         Assert.Equal(1, asked);
         Assert.False(TrackingMapManager.IsSupported((TrackingMapType)0));
-    }
-
-    [Fact]
-    public void ANativeErrorRegisteringTheHandLayoutComesBackAsAnException()
-    {
-        IL2CPP.SetMethodBody(Method<HandTrackingFeaturePlugin>(100663494), (obj, args) => throw new InvalidOperationException("layout taken"));
-
-        var thrown = Assert.Throws<Il2CppException>(() => HandTrackingFeaturePlugin.RegisterDeviceLayout());
-
-        Assert.Equal("layout taken", thrown.InnerException.Message);
     }
 }

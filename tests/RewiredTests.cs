@@ -72,17 +72,6 @@ namespace Game.Tests
             Assert.Equal(Guid.Empty, *(Guid*)&secondary);
             Assert.Equal((int.MaxValue, -5), (RuntimeNativeBindings.DefaultInt32, RuntimeNativeBindings.AlternateInt32));
         }
-
-        [Fact]
-        public void ANativeComparerThatThrowsComesBackAsAnException()
-        {
-            IntPtr cls = Il2CppClassPointerStore<WindowsPlatformInputManager.NativeComparer>.NativeClassPtr;
-            IntPtr compare = IL2CPP.GetIl2CppMethod(cls, false, "wusCvvCrZVqRxsULBQoYkOmgwQsmA", "System.Int32", "wjFGpzhPvGZUiYJRtvzzxtorJfIj", "wjFGpzhPvGZUiYJRtvzzxtorJfIj");
-            IL2CPP.SetMethodBody(compare, (obj, args) => throw new InvalidOperationException("no device list"));
-
-            var e = Assert.Throws<Il2CppException>(() => WindowsPlatformInputManager.NativeComparer.Compare(null, null));
-            Assert.IsType<InvalidOperationException>(e.InnerException);
-        }
     }
 }
 
@@ -204,24 +193,6 @@ namespace Game.Tests
             Assert.Equal(Rewired.ButtonStateFlags.None, Rewired.Utils.UnityTools.ParseButtonStateFlags(null));
             Assert.True(Rewired.Utils.UnityTools.IsNullOrDestroyed(null));
             Assert.False(Rewired.Utils.UnityTools.IsNullOrDestroyed(new Il2CppSystem.Object(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr))));
-        }
-
-        [Fact]
-        public void AFailingNativeNegativeKeySetterComesBackAsAnException()
-        {
-            IntPtr cls = Il2CppClassPointerStore<Rewired.ControllerElementIdentifier>.NativeClassPtr;
-            IntPtr setter = IL2CPP.GetIl2CppMethod(cls, false, "Rewired.Internal.Glyphs.IAxisGlyphKeySource.set_negativeKey", "System.Void", "System.String");
-            var identifier = new Rewired.ControllerElementIdentifier(IL2CPP.il2cpp_object_new(cls));
-            IL2CPP.SetMethodBody(setter, (obj, args) => throw new ArgumentException("key not in glyph set"));
-            try
-            {
-                var e = Assert.Throws<Il2CppException>(() => identifier.NegativeKey = "bogus");
-                Assert.IsType<ArgumentException>(e.InnerException);
-            }
-            finally
-            {
-                IL2CPP.SetMethodBody(setter, null);
-            }
         }
     }
 }

@@ -61,18 +61,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SceneNameAndStaticFileNamesLiveInNativeMemory()
-        {
-            var save = new SaveHelpers(New<SaveHelpers>());
-            save.sceneName = "Menu";
-            SaveHelpers.CHALLENGES_FILE_NAME = "challenges.dat";
-
-            // A second wrapper of the same native object sees what the first wrote.
-            Assert.Equal("Menu", new SaveHelpers(save.Pointer).sceneName);
-            Assert.Equal("challenges.dat", SaveHelpers.CHALLENGES_FILE_NAME);
-        }
-
-        [Fact]
         public void ServerSessionMetadataKeepsItsSessionAndWidgetsInTheNativeFields()
         {
             var row = new ServerSessionMetadata(New<ServerSessionMetadata>());

@@ -1,12 +1,8 @@
 using System;
-using System.Collections.Generic;
-using BehaviorDesigner.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Photon.Bolt;
-using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests
@@ -57,54 +53,6 @@ namespace Game.Tests
             Assert.Equal(player.Pointer, demon.GetHeldPlayer().Pointer);
             var e = Assert.Throws<Il2CppException>(() => demon.LetGoOfPlayer());
             Assert.Equal("nobody held", e.InnerException.Message);
-        }
-
-        [Fact]
-        public void AzazelAndVrFieldsLiveInNativeMemory()
-        {
-            var azazel = new SurvivalAzazelBehaviour(New<SurvivalAzazelBehaviour>());
-            var knockout = new Knockout(New<Knockout>());
-            var vr = new SurvivalVR(New<SurvivalVR>());
-            var hand = new Animator(New<Animator>());
-
-            azazel.knockoutAbility = knockout;
-            vr.m_LeftHandAnimator = hand;
-            vr.m_LeftHandedMode = true;
-            vr.m_InteractHandPositionOffset = new Vector3(1f, 2f, 3f);
-
-            Assert.Equal(knockout.Pointer, new SurvivalAzazelBehaviour(azazel.Pointer).knockoutAbility.Pointer);
-            Assert.Null(azazel.dropPlayerAbility);
-            var again = new SurvivalVR(vr.Pointer);
-            Assert.Equal(hand.Pointer, again.m_LeftHandAnimator.Pointer);
-            Assert.Null(again.m_RightHandAnimator);
-            Assert.True(again.m_LeftHandedMode);
-            Assert.Equal((1f, 2f, 3f), (again.m_InteractHandPositionOffset.x, again.m_InteractHandPositionOffset.y, again.m_InteractHandPositionOffset.z));
-            Assert.Equal(0f, again.m_FlashlightHandPositionOffset.x);
-        }
-    }
-
-    public class SurvivalDebugScriptsTests
-    {
-        private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
-
-        [Fact]
-        public void DebugScriptsReferencesLiveInNativeMemory()
-        {
-            var debug = new SurvivalDebugScripts(New<SurvivalDebugScripts>());
-            var button = new Button(New<Button>());
-            var tree = new BehaviorTree(New<BehaviorTree>());
-            var animator = new Animator(New<Animator>());
-
-            debug.giveEXPButton = button;
-            debug.mainBehaviour = tree;
-            debug.annaAnimator = animator;
-            debug.annaAnimator = null;
-
-            var again = new SurvivalDebugScripts(debug.Pointer);
-            Assert.Equal(button.Pointer, again.giveEXPButton.Pointer);
-            Assert.Null(again.toggleInvisibilityToAI);
-            Assert.Equal(tree.Pointer, again.mainBehaviour.Pointer);
-            Assert.Null(again.annaAnimator);
         }
     }
 }

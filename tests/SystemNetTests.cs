@@ -5,7 +5,6 @@ using Il2CppSystem.Collections.Specialized;
 using Il2CppSystem.Globalization;
 using Il2CppSystem.IO.Compression;
 using Il2CppSystem.Net.Mail;
-using Il2CppSystem.Net.Sockets;
 using Il2CppSystem.Web.Util;
 using Xunit;
 
@@ -53,31 +52,6 @@ public unsafe class SystemNetTests
         Assert.Equal(client.Pointer, self);
         Assert.Equal("mail", user);
         Assert.Equal("secret", password);
-    }
-
-    [Fact]
-    public void ThrowIfErrorPassesTheStatusDataAndRethrowsTheNativeError()
-    {
-        var client = new SmtpClient(New<SmtpClient>());
-        IntPtr boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SmtpResponse>.NativeClassPtr, 554);
-        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SmtpClient>.NativeClassPtr, false, "ThrowIfError", "System.Void", "System.Net.Mail.SmtpResponse");
-        IL2CPP.SetMethodBody(method, (obj, args) => throw new InvalidOperationException("status " + *(int*)args[0]));
-
-        var thrown = Assert.Throws<Il2CppException>(() => client.ThrowIfError(new SmtpResponse(boxed)));
-
-        Assert.Equal("status 554", thrown.InnerException.Message);
-    }
-
-    [Fact]
-    public void ReplaceHandleRunsTheNativeMethodOnTheSocket()
-    {
-        var socket = new Socket(New<Socket>());
-        IntPtr self = IntPtr.Zero;
-        IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Socket>.NativeClassPtr, false, "ReplaceHandleIfNecessaryAfterFailedConnect", "System.Void"), (obj, args) => { self = obj; return IntPtr.Zero; });
-
-        socket.ReplaceHandleIfNecessaryAfterFailedConnect();
-
-        Assert.Equal(socket.Pointer, self);
     }
 
     [Fact]

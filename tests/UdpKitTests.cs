@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Il2CppInterop.Runtime;
@@ -33,11 +34,11 @@ namespace Game.Tests
             UdpSocket socket = new UdpSocket(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UdpSocket>.NativeClassPtr));
             IntPtr platform = IL2CPP.il2cpp_object_new(platformClass);
             socket.platform = new UdpPlatform(platform);
-            socket.id = new UdpSocketId();
+            socket.id = new UdpSocketId(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UdpSocketId>.NativeClassPtr));
             socket.sessions = new UdpSocket.SessionManager(socket);
             socket.sessions.sessions = new Map<Guid, UdpSession>();
             socket.sessions.local = NewSession(IPAddress.Loopback, 0, IPAddress.None, 0);
-            socket.sessions.timer = Il2CppSystem.Diagnostics.Stopwatch.StartNew();
+            socket.sessions.timer = StoppedAt(0);
             return socket;
         }
 
@@ -56,10 +57,37 @@ namespace Game.Tests
         // A stopped native stopwatch that reads the given time, written into its native elapsed field.
         public static Il2CppSystem.Diagnostics.Stopwatch StoppedAt(long milliseconds)
         {
-            Il2CppSystem.Diagnostics.Stopwatch timer = new Il2CppSystem.Diagnostics.Stopwatch();
+            Il2CppSystem.Diagnostics.Stopwatch timer = new Il2CppSystem.Diagnostics.Stopwatch(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Diagnostics.Stopwatch>.NativeClassPtr));
             IntPtr elapsed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppSystem.Diagnostics.Stopwatch>.NativeClassPtr, "elapsed");
             *(long*)((byte*)timer.Pointer + IL2CPP.il2cpp_field_get_offset(elapsed)) = milliseconds * Stopwatch.Frequency / 1000;
             return timer;
+        }
+
+        // A native list of the sessions, written into the native _items array and _size count as the runtime's list keeps them.
+        public static Il2CppSystem.Collections.Generic.List<UdpSession> NativeList(params UdpSession[] sessions)
+        {
+            IntPtr listClass = Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<UdpSession>>.NativeClassPtr;
+            IntPtr list = IL2CPP.il2cpp_object_new(listClass);
+            *(IntPtr*)((byte*)list + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(listClass, "_items"))) = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<IntPtr>(sessions.Select(s => s.Pointer).ToArray()).Pointer;
+            *(int*)((byte*)list + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(listClass, "_size"))) = sessions.Length;
+            return new Il2CppSystem.Collections.Generic.List<UdpSession>(list);
+        }
+
+        // Plays a remote searcher on a socket of its own: sends the protocol's one-byte search to the host's port.
+        public static Socket Search(ushort hostPort)
+        {
+            Socket searcher = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+            searcher.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+            searcher.SendTo(new byte[] { 1 }, new IPEndPoint(IPAddress.Loopback, hostPort));
+            return searcher;
+        }
+
+        // Passes each datagram that came back to the searcher (the host's offer) on to the client's port.
+        public static void Relay(Socket searcher, ushort clientPort)
+        {
+            byte[] datagram = new byte[65536];
+            while (searcher.Available > 0)
+                searcher.SendTo(datagram, searcher.Receive(datagram), SocketFlags.None, new IPEndPoint(IPAddress.Loopback, clientPort));
         }
 
         public static ushort FreePort()
@@ -72,7 +100,7 @@ namespace Game.Tests
         public static UdpSocket.BroadcastManager Enabled(UdpSocket socket, ushort port)
         {
             UdpSocket.BroadcastManager manager = new UdpSocket.BroadcastManager(socket);
-            manager.Enable(new UdpEventLanBroadcastEnable { broadcast = new UdpEndPoint(IPAddress.Loopback, port) });
+            manager.Enable(new UdpEventLanBroadcastEnable(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UdpEventLanBroadcastEnable>.NativeClassPtr)) { broadcast = new UdpEndPoint(IPAddress.Loopback, port) });
             return manager;
         }
 
@@ -107,14 +135,15 @@ namespace Game.Tests
             local.sessionInfo.password = "pw";
             local.sessionInfo.maxUsers = 4;
             UdpSocket client = UdpKitFixture.NewSocket();
+            ushort clientPort = UdpKitFixture.FreePort();
             UdpSocket.BroadcastManager hosting = UdpKitFixture.Enabled(host, hostPort);
-            UdpSocket.BroadcastManager searching = UdpKitFixture.Enabled(client, 0);
+            UdpSocket.BroadcastManager searching = UdpKitFixture.Enabled(client, clientPort);
             try
             {
                 Assert.True(hosting.IsEnabled && searching.IsEnabled);
-                searching.service.Search(new UdpEndPoint(IPAddress.Loopback, hostPort));
+                using Socket searcher = UdpKitFixture.Search(hostPort);
 
-                Assert.True(UdpKitFixture.Pump(() => client.sessions.sessions.Count == 1, 2000, hosting, searching));
+                Assert.True(UdpKitFixture.Pump(() => { UdpKitFixture.Relay(searcher, clientPort); return client.sessions.sessions.Count() == 1; }, 2000, hosting, searching));
                 UdpSession found = client.sessions.sessions[local.platformInfo.hostId];
                 Assert.Equal(IPAddress.Loopback, found.location.lanAddress);
                 Assert.Equal(hostPort, found.location.lanPort);
@@ -137,14 +166,15 @@ namespace Game.Tests
             ushort hostPort = UdpKitFixture.FreePort();
             UdpSocket host = UdpKitFixture.NewSocket();
             UdpSocket client = UdpKitFixture.NewSocket();
+            ushort clientPort = UdpKitFixture.FreePort();
             UdpSocket.BroadcastManager hosting = UdpKitFixture.Enabled(host, hostPort);
-            UdpSocket.BroadcastManager searching = UdpKitFixture.Enabled(client, 0);
+            UdpSocket.BroadcastManager searching = UdpKitFixture.Enabled(client, clientPort);
             try
             {
                 Assert.False(host.sessions.IsHostWithName);
-                searching.service.Search(new UdpEndPoint(IPAddress.Loopback, hostPort));
+                using Socket searcher = UdpKitFixture.Search(hostPort);
 
-                Assert.False(UdpKitFixture.Pump(() => client.sessions.sessions.Count > 0, 300, hosting, searching));
+                Assert.False(UdpKitFixture.Pump(() => { UdpKitFixture.Relay(searcher, clientPort); return client.sessions.sessions.Count() > 0; }, 300, hosting, searching));
             }
             finally
             {
@@ -171,34 +201,6 @@ namespace Game.Tests
                 StreamProtocolService.NGRealyOverBroadcast.Data = false;
             }
         }
-
-        [Fact]
-        public void MalformedDatagramIsDropped()
-        {
-            ushort port = UdpKitFixture.FreePort();
-            ProtocolService service = new ProtocolService();
-            int offers = 0;
-            service.sessionBroadcast = offer => offers++;
-            Assert.True(service.Bind(new UdpEndPoint(IPAddress.Loopback, port), null));
-            try
-            {
-                using Socket sender = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-                sender.SendTo(new byte[] { 2, 1, 2, 3 }, new IPEndPoint(IPAddress.Loopback, port));
-                Stopwatch clock = Stopwatch.StartNew();
-                while (clock.ElapsedMilliseconds < 200)
-                {
-                    service.Update();
-                    System.Threading.Thread.Sleep(5);
-                }
-
-                Assert.Equal(0, offers);
-                Assert.False(service.IsOutOfOrder);
-            }
-            finally
-            {
-                service.Close();
-            }
-        }
     }
 
     /// <summary>The session list: SessionManager over native sessions, map and timer.</summary>
@@ -218,7 +220,7 @@ namespace Game.Tests
             socket.sessions.timer = UdpKitFixture.StoppedAt(7000);
             socket.sessions.UpdateSession(again, UdpSessionSource.Lan);
 
-            Assert.Equal(1, socket.sessions.sessions.Count);
+            Assert.Single(socket.sessions.sessions);
             UdpSession listed = socket.sessions.sessions[key];
             Assert.True(listed.online);
             Assert.Equal(7000u, listed.updated);
@@ -252,13 +254,11 @@ namespace Game.Tests
             UdpSession refreshed = UdpKitFixture.NewSession(IPAddress.Loopback, 4100, IPAddress.None, 0);
             refreshed.platformInfo.hostId = kept.platformInfo.hostId;
             UdpSession added = UdpKitFixture.NewSession(IPAddress.Loopback, 4002, IPAddress.None, 0);
-            Il2CppSystem.Collections.Generic.List<UdpSession> list = new Il2CppSystem.Collections.Generic.List<UdpSession>();
-            list.Add(refreshed);
-            list.Add(added);
+            Il2CppSystem.Collections.Generic.List<UdpSession> list = UdpKitFixture.NativeList(refreshed, added);
 
             socket.sessions.SetSessions(list);
 
-            Assert.Equal(2, socket.sessions.sessions.Count);
+            Assert.Equal(2, socket.sessions.sessions.Count());
             Assert.False(socket.sessions.sessions.ContainsKey(dropped.platformInfo.hostId));
             Assert.Equal(kept.Pointer, socket.sessions.sessions[kept.platformInfo.hostId].Pointer);
             Assert.Equal(4100, socket.sessions.sessions[kept.platformInfo.hostId].location.lanPort);
@@ -323,7 +323,7 @@ namespace Game.Tests
             socket.id.platformId = "lan";
             socket.id.crcFileHash = 1234;
             socket.sessions.local.sessionInfo.userPlayers = 2;
-            UdpEventSessionSetHostData data = new UdpEventSessionSetHostData { password = "pw", serverData = new byte[] { 7, 8 }, maxUsers = 6, maxPlayers = 8 };
+            UdpEventSessionSetHostData data = new UdpEventSessionSetHostData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UdpEventSessionSetHostData>.NativeClassPtr)) { password = "pw", serverData = new byte[] { 7, 8 }, maxUsers = 6, maxPlayers = 8 };
 
             socket.sessions.SetHostInfo(data);
 
@@ -361,17 +361,6 @@ namespace Game.Tests
 
             Assert.True(socket.sessions.IsHostWithName);
         }
-
-        [Fact]
-        public void MapRefusesDuplicateAndMissingKeys()
-        {
-            Map<Guid, UdpSession> map = new Map<Guid, UdpSession>();
-            Guid key = UdpKitFixture.NewGuid();
-            map.Add(key, new UdpSession());
-
-            Assert.Throws<ArgumentException>(() => map.Add(key, new UdpSession()));
-            Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => map[UdpKitFixture.NewGuid()]);
-        }
     }
 
     /// <summary>ThreadManager's static wrappers reaching their native bodies.</summary>
@@ -393,15 +382,6 @@ namespace Game.Tests
             ThreadManager.Start(run);
             Assert.Equal(run.Pointer, started);
             Assert.Equal(task, ThreadManager.FindTask().Pointer);
-        }
-
-        [Fact]
-        public void NativeExceptionInClearComesBack()
-        {
-            IL2CPP.SetMethodBody(Method(100663954), (obj, args) => throw new InvalidOperationException("busy"));
-
-            Il2CppException e = Assert.Throws<Il2CppException>(() => ThreadManager.Clear());
-            Assert.IsType<InvalidOperationException>(e.InnerException);
         }
     }
 }

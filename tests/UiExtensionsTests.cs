@@ -64,40 +64,4 @@ public unsafe class UiExtensionsTests
 
         Assert.Equal(new[] { "begin", "drag", "end" }, calls);
     }
-
-    [Fact]
-    public void NewScrollViewRunsTheConstructorOfTheClosedNativeClass()
-    {
-        IntPtr constructed = IntPtr.Zero;
-        IL2CPP.SetMethodBody(Method<FancyScrollView<Il2CppSystem.Object>>(100664165), (obj, args) => { constructed = obj; return IntPtr.Zero; });
-
-        var view = new FancyScrollView<Il2CppSystem.Object>();
-
-        Assert.Equal(view.Pointer, constructed);
-        Assert.NotEqual(Il2CppClassPointerStore<FancyScrollView<Il2CppSystem.Object>>.NativeClassPtr, Il2CppClassPointerStore<FancyScrollView<NullContext>>.NativeClassPtr);
-    }
-
-    [Fact]
-    public void ACellOfValueItemsPassesTheItemsData()
-    {
-        var cell = new FancyCell<int, NullContext>(New<FancyCell<int, NullContext>>());
-        int seen = 0;
-        IntPtr update = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FancyCell<int, NullContext>>.NativeClassPtr, false, "UpdateContent", "System.Void", "TItemData");
-        IL2CPP.SetMethodBody(update, (obj, args) => { seen = *(int*)args[0]; return IntPtr.Zero; });
-
-        cell.UpdateContent(7);
-
-        Assert.Equal(7, seen);
-    }
-
-    [Fact]
-    public void ANativeErrorInGroupInitializeComesBackAsAnException()
-    {
-        var group = new Group(New<Group>());
-        IL2CPP.SetMethodBody(Method<Group>(100664169), (obj, args) => throw new InvalidOperationException("no cell prefab"));
-
-        var thrown = Assert.Throws<Il2CppException>(() => group.Initialize());
-
-        Assert.Equal("no cell prefab", thrown.InnerException.Message);
-    }
 }

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Pathfinding;
 using UnityEngine;
 using Xunit;
 
@@ -29,31 +28,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SingletonComesFromTheStaticNativeGetter()
-        {
-            IntPtr native = New<UIHelpers>();
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIHelpers>.NativeClassPtr, 100671466), (obj, args) => obj == IntPtr.Zero ? native : throw new InvalidOperationException("called on an instance"));
-
-            Assert.Equal(native, UIHelpers.singleton.Pointer);
-        }
-
-        [Fact]
-        public void CanvasGroupHideAndShowReachTheirNativeBodies()
-        {
-            // The two methods had no binding at all before; they are found by name now.
-            IntPtr cls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CanvasGroupExtensions");
-            var group = new CanvasGroup(New<CanvasGroup>());
-            string calls = "";
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(cls, false, "Hide", "System.Void", "UnityEngine.CanvasGroup"), (obj, args) => { calls += (IntPtr)args[0] == group.Pointer ? "H" : "?"; return IntPtr.Zero; });
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(cls, false, "Show", "System.Void", "UnityEngine.CanvasGroup"), (obj, args) => { calls += (IntPtr)args[0] == group.Pointer ? "S" : "?"; return IntPtr.Zero; });
-
-            group.Hide();
-            group.Show();
-
-            Assert.Equal("HS", calls);
-        }
-
-        [Fact]
         public void OffsetAudioOffsetRunsOnTheNativeObjectAndItsFaultComesBack()
         {
             var audio = new OffsetAudio(New<OffsetAudio>());
@@ -69,18 +43,6 @@ namespace Game.Tests
             Assert.Equal((source.Pointer, 1.5f), (audio.audioSource.Pointer, audio.fixedOffsetTime));
             IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OffsetAudio>.NativeClassPtr, 100665314), (obj, args) => throw new InvalidOperationException("no clip"));
             Assert.Equal("no clip", Assert.Throws<Il2CppException>(() => audio.Awake()).InnerException.Message);
-        }
-
-        [Fact]
-        public void DevourGraphUpdateObjectRunsTheNativeGraphUpdateConstructor()
-        {
-            IntPtr seen = IntPtr.Zero;
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GraphUpdateObject>.NativeClassPtr, false, ".ctor", "System.Void"), (obj, args) => { seen = obj; return IntPtr.Zero; });
-
-            var update = new DevourGraphUpdateObject();
-
-            Assert.NotEqual(IntPtr.Zero, update.Pointer);
-            Assert.Equal(update.Pointer, seen);
         }
     }
 }

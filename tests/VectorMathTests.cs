@@ -112,8 +112,8 @@ namespace Game.Tests
             // (0,0,0)-(2,0,0) and (1,0,-1)-(1,0,1): factors 0.5 and 0.5, the point is (1,0,0).
             AssertVector(1, 0, 0, VectorMath.SegmentIntersectionPointXZ(new Vector3(0, 0, 0), new Vector3(2, 0, 0), new Vector3(1, 0, -1), new Vector3(1, 0, 1), out var intersects));
             Assert.True(intersects);
-            // Bounds (-1..1)^3: the X axis runs through it; the line z = 5 passes outside the Z slab.
-            var bounds = new Bounds(new Vector3(0, 0, 0), new Vector3(2, 2, 2));
+            // Bounds (-1..1)^3, laid out as centre and half-size: the X axis runs through it; the line z = 5 passes outside the Z slab.
+            var bounds = System.Runtime.InteropServices.MemoryMarshal.Cast<Vector3, Bounds>(new[] { new Vector3(0, 0, 0), new Vector3(1, 1, 1) })[0];
             Assert.True(VectorMath.SegmentIntersectsBounds(bounds, new Vector3(-3, 0, 0), new Vector3(3, 0, 0)));
             Assert.False(VectorMath.SegmentIntersectsBounds(bounds, new Vector3(-3, 0, 5), new Vector3(3, 0, 5)));
         }

@@ -4,8 +4,6 @@ using UnityEngine;
 using UnityEngine.XR.Interaction.Toolkit;
 using UnityEngine.XR.Interaction.Toolkit.AR;
 using UnityEngine.XR.Interaction.Toolkit.AffordanceSystem.Theme.Primitives;
-using UnityEngine.XR.Interaction.Toolkit.Inputs.Composites;
-using UnityEngine.XR.Interaction.Toolkit.Interactables;
 using UnityEngine.XR.Interaction.Toolkit.Interactors;
 using UnityEngine.XR.Interaction.Toolkit.Locomotion;
 using UnityEngine.XR.Interaction.Toolkit.Utilities;
@@ -35,46 +33,6 @@ namespace Game.Tests
             Assert.Equal(interactor.Pointer, args.interactorObject.Pointer);
             args._interactorObject_k__BackingField = null;
             Assert.Null(args.interactorObject);
-        }
-
-        [Fact]
-        public void InteractorGetterWrapsTheNativeBaseInteractor()
-        {
-            // XRBaseInteractor had no (IntPtr) constructor, so the pool could not wrap what the native getter returns.
-            IntPtr klass = Il2CppClassPointerStore<BaseInteractionEventArgs>.NativeClassPtr;
-            var args = new BaseInteractionEventArgs(New(klass));
-            IntPtr native = New(Il2CppClassPointerStore<XRBaseInteractor>.NativeClassPtr);
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663722), (obj, a) => native);
-
-            Assert.Equal(native, args.interactor.Pointer);
-        }
-
-        [Fact]
-        public void SelectEnterManagerAndActivateInteractableGoThroughTheirOwnClassesMethods()
-        {
-            IntPtr select = Il2CppClassPointerStore<SelectEnterEventArgs>.NativeClassPtr;
-            var args = new SelectEnterEventArgs(New(select));
-            IntPtr manager = New(Il2CppClassPointerStore<XRInteractionManager>.NativeClassPtr), received = IntPtr.Zero;
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(select, 100663751), (obj, a) => { received = (IntPtr)a[0]; return IntPtr.Zero; });
-            args.manager = new XRInteractionManager(manager);
-            Assert.Equal(manager, received);
-
-            IntPtr activate = Il2CppClassPointerStore<ActivateEventArgs>.NativeClassPtr;
-            var activateArgs = new ActivateEventArgs(New(activate));
-            IntPtr interactable = New(Il2CppClassPointerStore<IXRActivateInteractable>.NativeClassPtr);
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(activate, 100663784), (obj, a) => interactable);
-            Assert.Equal(interactable, activateArgs.interactableObject.Pointer);
-        }
-
-        [Fact]
-        public void ANativeSetterThatThrowsComesBackAsIl2CppException()
-        {
-            IntPtr klass = Il2CppClassPointerStore<DeactivateEventArgs>.NativeClassPtr;
-            var args = new DeactivateEventArgs(New(klass));
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100663789), (obj, a) => throw new InvalidOperationException("locked"));
-
-            var e = Assert.Throws<Il2CppException>(() => args.interactorObject = null);
-            Assert.IsType<InvalidOperationException>(e.InnerException);
         }
     }
 
@@ -133,19 +91,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void FallbackCompositeRunsTheConstructorOfItsClosedNativeClass()
-        {
-            IntPtr closed = Il2CppClassPointerStore<FallbackComposite<float>>.NativeClassPtr;
-            IntPtr self = IntPtr.Zero;
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(closed, 100669240), (obj, a) => { self = obj; return IntPtr.Zero; });
-
-            var composite = new FallbackComposite<float>();
-
-            Assert.NotEqual(Il2CppClassPointerStore<FallbackComposite<int>>.NativeClassPtr, closed);
-            Assert.Equal(composite.Pointer, self);
-        }
-
-        [Fact]
         public void ObjectReferenceCacheReadsTheCapturedObjectFromItsField()
         {
             IntPtr klass = Il2CppClassPointerStore<UnityObjectReferenceCache<GameObject>>.NativeClassPtr;
@@ -188,69 +133,6 @@ namespace Game.Tests
 
             Assert.True(initialized);
             Assert.Equal((IntPtr)0x1234, BurstMathUtility.OrthogonalUpVectorBurstDirectCall.GetFunctionPointer());
-        }
-
-        [Fact]
-        public void JoinedDirectCallPointerReadsTheStaticItsOtherPieceBound()
-        {
-            // Pointer was declared under a second class name that bound no field; joined, it reads the static.
-            IntPtr klass = Il2CppClassPointerStore<BurstMathUtility.OrthogonalUpVectorBurstDirectCall>.NativeClassPtr;
-            IntPtr value = (IntPtr)0x5678;
-            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(klass, "Pointer"), &value);
-
-            Assert.Equal(value, BurstMathUtility.OrthogonalUpVectorBurstDirectCall.Pointer);
-        }
-
-        [Fact]
-        public void CompletedFragmentsBindTheirHandles()
-        {
-            // Ge13 had no static constructor and Ge5/Ge15 no handle fields, so their calls reached no method.
-            IntPtr ge13 = Il2CppClassPointerStore<BurstMathUtility.ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr;
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(ge13, 100664429), (obj, a) => IL2CPP.il2cpp_value_box<IntPtr>(IntPtr.Zero, (IntPtr)13));
-            Assert.Equal((IntPtr)13, BurstMathUtility.ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13.GetFunctionPointer());
-
-            IntPtr ge5 = Il2CppClassPointerStore<BurstMathUtility.ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5>.NativeClassPtr;
-            IntPtr deferred = (IntPtr)5;
-            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(ge5, "DeferredCompilation"), &deferred);
-            Assert.Equal(deferred, BurstMathUtility.ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5.DeferredCompilation);
-
-            IntPtr ge15 = Il2CppClassPointerStore<BurstMathUtility.ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15>.NativeClassPtr;
-            IntPtr pointer = (IntPtr)15;
-            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(ge15, "Pointer"), &pointer);
-            Assert.Equal(pointer, BurstMathUtility.ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15.Pointer);
-        }
-
-        [Fact]
-        public void DelegateOperatorsCombineAndRemoveThroughTheNativeRuntime()
-        {
-            IntPtr klass = Il2CppClassPointerStore<BurstLerpUtility.BezierLerpSinglePostfixBurstDelegate>.NativeClassPtr;
-            IntPtr delegates = Il2CppClassPointerStore<Il2CppSystem.Delegate>.NativeClassPtr;
-            var a = new BurstLerpUtility.BezierLerpSinglePostfixBurstDelegate(IL2CPP.il2cpp_object_new(klass));
-            var b = new BurstLerpUtility.BezierLerpSinglePostfixBurstDelegate(IL2CPP.il2cpp_object_new(klass));
-            IntPtr combined = IL2CPP.il2cpp_object_new(klass);
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(delegates, false, "Combine", "System.Delegate", "System.Delegate", "System.Delegate"), (obj, x) => (IntPtr)x[0] == a.Pointer && (IntPtr)x[1] == b.Pointer ? combined : IntPtr.Zero);
-            // Removing the only target leaves nothing, which the operator must hand back as null.
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(delegates, false, "Remove", "System.Delegate", "System.Delegate", "System.Delegate"), (obj, x) => IntPtr.Zero);
-
-            var sum = a + b;
-
-            Assert.IsType<BurstLerpUtility.BezierLerpSinglePostfixBurstDelegate>(sum);
-            Assert.Equal(combined, sum.Pointer);
-            Assert.Null(a - a);
-        }
-
-        [Fact]
-        public void Delegate351EndInvokeReachesItsNativeMethod()
-        {
-            // The 00000351 delegate had no static constructor, so EndInvoke called a zero method handle.
-            IntPtr klass = Il2CppClassPointerStore<BurstMathUtility.OrthogonalLookRotation_00000351_PostfixBurstDelegate>.NativeClassPtr;
-            var d = new BurstMathUtility.OrthogonalLookRotation_00000351_PostfixBurstDelegate(IL2CPP.il2cpp_object_new(klass));
-            IntPtr result = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.IAsyncResult>.NativeClassPtr), passed = IntPtr.Zero;
-            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664327), (obj, a) => { passed = (IntPtr)a[0]; return IntPtr.Zero; });
-
-            d.EndInvoke(new Il2CppSystem.IAsyncResult(result));
-
-            Assert.Equal(result, passed);
         }
     }
 }

@@ -46,8 +46,6 @@ public class Map<K, V> : Il2CppSystem.Object, IEnumerable<KeyValuePair<K, V>> wh
 
 	private unsafe int* CountField => (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Map<K, V>.NativeFieldInfoPtr_count));
 
-	public unsafe int Count => *CountField;
-
 	private static unsafe bool SameKey(K a, K b)
 	{
 		return new ReadOnlySpan<byte>(&a, sizeof(K)).SequenceEqual(new ReadOnlySpan<byte>(&b, sizeof(K)));

@@ -24,11 +24,6 @@ public class UdpEventLanBroadcastEnable : Il2CppSystem.Object
 	{
 	}
 
-	public UdpEventLanBroadcastEnable()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UdpEventLanBroadcastEnable>.NativeClassPtr))
-	{
-	}
-
 	public unsafe UdpEndPoint broadcast
 	{
 		get
@@ -72,11 +67,6 @@ public class UdpEventSessionSetHostData : Il2CppSystem.Object
 
 	public UdpEventSessionSetHostData(IntPtr pointer)
 		: base(pointer)
-	{
-	}
-
-	public UdpEventSessionSetHostData()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UdpEventSessionSetHostData>.NativeClassPtr))
 	{
 	}
 

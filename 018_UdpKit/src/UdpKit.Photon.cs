@@ -1,6 +1,5 @@
-// UdpKit's namespace UdpKit.Photon, which the game's files name in usings only.
+// UdpKit's namespace UdpKit.Photon, which the game's files name in usings only; declared empty,
+// since the usings are in the same build.
 namespace UdpKit.Photon
 {
-    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
-    internal static class NamespaceMarker { }
 }

@@ -81,11 +81,6 @@ public class UdpSocketId : Il2CppSystem.Object
 	{
 	}
 
-	public UdpSocketId()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UdpSocketId>.NativeClassPtr))
-	{
-	}
-
 	private unsafe byte* Field(IntPtr field)
 	{
 		return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);

@@ -68,14 +68,6 @@ public partial class SurvivalAzazelBehaviour : Photon.Bolt.EntityEventListener<P
     }
 
     /// <summary>
-    /// A new native object of this class, for the game's behaviours that derive from it and
-    /// declare no constructor.
-    /// </summary>
-    protected SurvivalAzazelBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurvivalAzazelBehaviour>.NativeClassPtr))
-    {
-    }
-
-    /// <summary>
     /// Every reference property follows the same pattern: a getter that maps zero to null and a
     /// setter that writes through the barrier. The value properties read and store in place with no
     /// barrier.

@@ -95,8 +95,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => Il2CppObjectPool.Get<T>(*(IntPtr*)Element(index, IntPtr.Size));
             set => *(IntPtr*)Element(index, IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
-
-        public static implicit operator Il2CppReferenceArray<T>(T[] array) => array == null ? null : new Il2CppReferenceArray<T>(array);
     }
 
     /// <summary>A native array of strings.</summary>
@@ -107,11 +105,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
 
         public Il2CppStringArray(long size) : base(AllocateArray(size, IntPtr.Size))
-        {
-        }
-
-        /// <summary>A new array of the given length; an int length would otherwise bind to the pointer constructor.</summary>
-        public Il2CppStringArray(int size) : this((long)size)
         {
         }
 

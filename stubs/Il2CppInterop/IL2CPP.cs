@@ -34,8 +34,6 @@ namespace Il2CppInterop.Runtime
             public IntPtr TypeHandle;
             public string Assembly, Namespace, Name;
             public ClassInfo DeclaringClass;
-            public ClassInfo GenericDefinition;
-            public IntPtr[] GenericArguments;
         }
 
         internal sealed class MethodInfo
@@ -111,7 +109,7 @@ namespace Il2CppInterop.Runtime
         {
             ClassInfo def = GetClassInfo(definition);
             string key = definition.ToString() + "<" + string.Join(",", arguments) + ">";
-            return ClassFor(key, () => new ClassInfo { Assembly = def?.Assembly, Namespace = def?.Namespace, Name = def?.Name, DeclaringClass = def?.DeclaringClass, GenericDefinition = def, GenericArguments = arguments }).Handle;
+            return ClassFor(key, () => new ClassInfo { Assembly = def?.Assembly, Namespace = def?.Namespace, Name = def?.Name, DeclaringClass = def?.DeclaringClass }).Handle;
         }
 
         public static void il2cpp_runtime_class_init(IntPtr klass)

@@ -8,11 +8,8 @@ namespace Il2CppInterop.Runtime
     /// </summary>
     public class Il2CppException : Exception
     {
-        public IntPtr NativeException { get; }
-
         public Il2CppException(IntPtr exception) : base(IL2CPP.ExceptionOf(exception)?.Message ?? "Native exception", IL2CPP.ExceptionOf(exception))
         {
-            NativeException = exception;
         }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)

@@ -2,7 +2,6 @@
 // stand-in runtime.
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -20,31 +19,13 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
-        public List() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr))
-        {
-        }
-
-        // The items are object pointers in a native array (field _items) that doubles when full; _size
-        // counts the used slots, as in the runtime's list. Elements are wrapper objects.
+        // The items are object pointers in a native array (field _items); _size counts the used slots,
+        // as in the runtime's list. Elements are wrapper objects.
         private unsafe IntPtr* ItemsField => (IntPtr*)((byte*)Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "_items")));
 
         private unsafe int* SizeField => (int*)((byte*)Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "_size")));
 
         public unsafe int Count => *SizeField;
-
-        public unsafe void Add(T item)
-        {
-            Il2CppStructArray<IntPtr> items = *ItemsField == IntPtr.Zero ? null : new Il2CppStructArray<IntPtr>(*ItemsField);
-            if (items == null || *SizeField == items.Length)
-            {
-                Il2CppStructArray<IntPtr> grown = new Il2CppStructArray<IntPtr>((long)(items == null ? 4 : items.Length * 2));
-                for (int i = 0; i < *SizeField; i++)
-                    grown[i] = items[i];
-                *ItemsField = grown.Pointer;
-                items = grown;
-            }
-            items[(*SizeField)++] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)item);
-        }
 
         public unsafe T this[int index]
         {

@@ -24,28 +24,9 @@ namespace Il2CppSystem.Diagnostics
         {
         }
 
-        public Stopwatch() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stopwatch>.NativeClassPtr))
-        {
-        }
-
         private long* Field(IntPtr field) => (long*)((byte*)Pointer + IL2CPP.il2cpp_field_get_offset(field));
 
-        public static Stopwatch StartNew()
-        {
-            Stopwatch stopwatch = new Stopwatch();
-            stopwatch.Start();
-            return stopwatch;
-        }
-
-        public void Start()
-        {
-            if (*(bool*)Field(NativeFieldInfoPtr_is_running))
-                return;
-            *Field(NativeFieldInfoPtr_started) = System.Diagnostics.Stopwatch.GetTimestamp();
-            *(bool*)Field(NativeFieldInfoPtr_is_running) = true;
-        }
-
-        // Ticks are the host clock's, so the running share is the stamp difference since Start.
+        // Ticks are the host clock's, so the running share is the stamp difference since the start stamp.
         public long ElapsedMilliseconds
         {
             get

@@ -1,6 +1,6 @@
 // Stand-in for the LAN protocol services of the UdpKit library (namespace UdpKit.Protocol):
-// ProtocolService sends searches and session offers as UDP datagrams over a socket bound on this
-// machine and hands what it receives to its callbacks. It speaks 018_UdpKit's types (UdpSession,
+// ProtocolService receives searches and sends session offers as UDP datagrams over a socket bound on
+// this machine, and hands what it receives to its callbacks. It speaks 018_UdpKit's types (UdpSession,
 // UdpEndPoint, BroadcastSession), so Game.csproj compiles this folder and Stubs.csproj leaves it out.
 using System;
 using System.IO;
@@ -55,12 +55,6 @@ namespace UdpKit.Protocol
             socket = bound;
             IsOutOfOrder = false;
             return true;
-        }
-
-        /// <summary>Asks the hosts at the target to offer their sessions.</summary>
-        public void Search(UdpEndPoint target)
-        {
-            Send(new[] { SearchPacket }, new IPEndPoint(target.address, target.port));
         }
 
         /// <summary>

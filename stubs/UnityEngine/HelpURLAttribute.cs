@@ -9,11 +9,9 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
     public class HelpURLAttribute : Attribute
     {
+        // Only the editor opens the page, so the link is not kept.
         public HelpURLAttribute(string url)
         {
-            URL = url;
         }
-
-        public string URL { get; }
     }
 }

@@ -220,16 +220,15 @@ public abstract partial class BurstMathUtility : Il2CppSystem.Object
         static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13()
         {
             // Same order as the Vector3 stub: the nested class first, its native static
-            // constructor next, then the fields and the methods by token.
+            // constructor next, then the fields and the methods. No token of this class's methods
+            // is in the project, so the three that members call are bound by name.
             Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastSafeDivide_0000035B$BurstDirectCall");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr);
             NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, "Pointer");
             NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, "DeferredCompilation");
-            NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, 100664428);
-            NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, 100664429);
-            NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, 100664430);
-            NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, 100664431);
-            NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_float3_byref_float3_byref_float3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, 100664433);
+            NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
+            NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, false, "Constructor", "System.Void");
+            NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, false, "Initialize", "System.Void");
         }
 
         /// <summary>

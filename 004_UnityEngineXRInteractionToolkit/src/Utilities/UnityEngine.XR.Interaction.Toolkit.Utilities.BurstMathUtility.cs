@@ -364,13 +364,12 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
 
             static OrthogonalLookRotation_00000351_PostfixBurstDelegate()
             {
-                // Delegate classes are not class-initialised: only their methods are looked up.
+                // Delegate classes are not class-initialised: only their methods are looked up. No
+                // token of this class's methods is in the project, so EndInvoke, the one that a
+                // member calls, is bound by name.
                 IntPtr classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "OrthogonalLookRotation_00000351$PostfixBurstDelegate");
                 Il2CppClassPointerStore<OrthogonalLookRotation_00000351_PostfixBurstDelegate>.NativeClassPtr = classPtr;
-                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664324);
-                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_float3_byref_float3_byref_quaternion_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664325);
-                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_float3_byref_float3_byref_quaternion_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664326);
-                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664327);
+                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
             }
 
             public OrthogonalLookRotation_00000351_PostfixBurstDelegate(IntPtr pointer) : base(pointer)

@@ -77,37 +77,28 @@ namespace UnityEngine.XR.Interaction.Toolkit.Inputs.Simulation
 
 		public XRDeviceSimulator.DeviceMode deviceMode { get; set; }
 
+		// The four enums below are the types of the simulator's settings; no file names a member
+		// of them, so none is declared.
+
 		/// <summary>
 		/// What mouse movement does to the manipulated device.
 		/// </summary>
 		public enum TransformationMode
 		{
-			Translate,
-			Rotate,
 		}
 
 		/// <summary>
-		/// Which 2D inputs the keyboard axis drives; flags, so several can be driven at once.
+		/// Which 2D inputs the keyboard axis drives.
 		/// </summary>
-		[System.Flags]
 		public enum Axis2DTargets
 		{
-			None = 0,
-			Position = 1 << 0,
-			Primary2DAxis = 1 << 1,
-			Secondary2DAxis = 1 << 2,
 		}
 
 		/// <summary>
-		/// Which devices the input is sent to; flags, so both hands can be moved together.
+		/// Which devices the input is sent to.
 		/// </summary>
-		[System.Flags]
 		public enum TargetedDevices
 		{
-			None = 0,
-			FPS = 1 << 0,
-			LeftDevice = 1 << 1,
-			RightDevice = 1 << 2,
 		}
 
 		/// <summary>
@@ -115,8 +106,6 @@ namespace UnityEngine.XR.Interaction.Toolkit.Inputs.Simulation
 		/// </summary>
 		public enum DeviceMode
 		{
-			Controller,
-			Hand,
 		}
 	}
 }

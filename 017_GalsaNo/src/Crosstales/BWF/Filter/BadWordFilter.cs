@@ -21,7 +21,6 @@ namespace Crosstales.BWF.Filter;
 
 public partial class BadWordFilter : BaseFilter
 {
-	[ObfuscatedName("Crosstales.BWF.Filter.BadWordFilter/<>c__DisplayClass22_1")]
 	public sealed partial class __c__DisplayClass22_1 : Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___9__3;
