@@ -1,4 +1,4 @@
-// Stand-in for namespaces of third-party asset packages (FIMSpace, BoingKit, UIEffect, RetroAesthetics, UltimateSurvival, UTPNetworking, ServerBrowserPanel, StarterGear) that the game's files name in usings only.
+// Stand-in for namespaces of third-party asset packages (FIMSpace, BoingKit, UIEffect, RetroAesthetics, UltimateSurvival, UTPNetworking, ServerBrowserPanel, StarterGear, and Roslyn's Microsoft.CodeAnalysis) that the game's files name in usings only.
 namespace FIMSpace.FProceduralAnimation
 {
     // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
@@ -54,6 +54,12 @@ namespace ServerBrowserPanel
 }
 
 namespace StarterGear.Scripts.Managers_Controllers
+{
+    // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
+    internal static class NamespaceMarker { }
+}
+
+namespace Microsoft.CodeAnalysis
 {
     // A namespace with no type is not emitted, so one internal marker keeps it visible to the usings.
     internal static class NamespaceMarker { }
