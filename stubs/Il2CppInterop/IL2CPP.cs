@@ -32,8 +32,6 @@ namespace Il2CppInterop.Runtime
         {
             public IntPtr Handle;
             public IntPtr TypeHandle;
-            public string Assembly, Namespace, Name;
-            public ClassInfo DeclaringClass;
         }
 
         internal sealed class MethodInfo
@@ -67,15 +65,13 @@ namespace Il2CppInterop.Runtime
         // Handles are small blocks of unmanaged memory, so they are unique, stable and never zero.
         private static IntPtr NewHandle() => (IntPtr)NativeMemory.AllocZeroed(16);
 
-        private static ClassInfo ClassFor(string key, Func<ClassInfo> make)
+        private static ClassInfo ClassFor(string key)
         {
             lock (Gate)
             {
                 if (!ClassesByName.TryGetValue(key, out ClassInfo info))
                 {
-                    info = make();
-                    info.Handle = NewHandle();
-                    info.TypeHandle = NewHandle();
+                    info = new ClassInfo { Handle = NewHandle(), TypeHandle = NewHandle() };
                     ClassesByName[key] = info;
                     Classes[info.Handle] = info;
                     ClassesByType[info.TypeHandle] = info;
@@ -95,21 +91,18 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className)
         {
-            return ClassFor(assemblyName + "|" + namespaze + "|" + className, () => new ClassInfo { Assembly = assemblyName, Namespace = namespaze, Name = className }).Handle;
+            return ClassFor(assemblyName + "|" + namespaze + "|" + className).Handle;
         }
 
         public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
         {
-            ClassInfo outer = GetClassInfo(enclosingType);
-            return ClassFor(enclosingType.ToString() + "/" + nestedTypeName, () => new ClassInfo { Assembly = outer?.Assembly, Namespace = outer?.Namespace, Name = nestedTypeName, DeclaringClass = outer }).Handle;
+            return ClassFor(enclosingType.ToString() + "/" + nestedTypeName).Handle;
         }
 
         /// <summary>The closed generic class made from a definition and its type arguments.</summary>
         internal static IntPtr MakeGenericClass(IntPtr definition, IntPtr[] arguments)
         {
-            ClassInfo def = GetClassInfo(definition);
-            string key = definition.ToString() + "<" + string.Join(",", arguments) + ">";
-            return ClassFor(key, () => new ClassInfo { Assembly = def?.Assembly, Namespace = def?.Namespace, Name = def?.Name, DeclaringClass = def?.DeclaringClass }).Handle;
+            return ClassFor(definition.ToString() + "<" + string.Join(",", arguments) + ">").Handle;
         }
 
         public static void il2cpp_runtime_class_init(IntPtr klass)
