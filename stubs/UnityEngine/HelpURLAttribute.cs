@@ -9,9 +9,12 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
     public class HelpURLAttribute : Attribute
     {
-        // Only the editor opens the page, so the link is not kept.
         public HelpURLAttribute(string url)
         {
+            URL = url;
         }
+
+        /// <summary>The link of the documentation page.</summary>
+        public virtual string URL { get; }
     }
 }
