@@ -73,22 +73,8 @@ namespace Game.Tests
             return new Il2CppSystem.Collections.Generic.List<UdpSession>(list);
         }
 
-        // Plays a remote searcher on a socket of its own: sends the protocol's one-byte search to the host's port.
-        public static Socket Search(ushort hostPort)
-        {
-            Socket searcher = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-            searcher.Bind(new IPEndPoint(IPAddress.Loopback, 0));
-            searcher.SendTo(new byte[] { 1 }, new IPEndPoint(IPAddress.Loopback, hostPort));
-            return searcher;
-        }
-
-        // Passes each datagram that came back to the searcher (the host's offer) on to the client's port.
-        public static void Relay(Socket searcher, ushort clientPort)
-        {
-            byte[] datagram = new byte[65536];
-            while (searcher.Available > 0)
-                searcher.SendTo(datagram, searcher.Receive(datagram), SocketFlags.None, new IPEndPoint(IPAddress.Loopback, clientPort));
-        }
+        // The loopback network's broadcast address: what is sent there reaches every socket bound on it.
+        public static readonly IPAddress LoopbackBroadcast = IPAddress.Parse("127.255.255.255");
 
         public static ushort FreePort()
         {
@@ -97,10 +83,10 @@ namespace Game.Tests
             return (ushort)((IPEndPoint)probe.LocalEndPoint).Port;
         }
 
-        public static UdpSocket.BroadcastManager Enabled(UdpSocket socket, ushort port)
+        public static UdpSocket.BroadcastManager Enabled(UdpSocket socket, IPAddress address, ushort port)
         {
             UdpSocket.BroadcastManager manager = new UdpSocket.BroadcastManager(socket);
-            manager.Enable(new UdpEventLanBroadcastEnable(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UdpEventLanBroadcastEnable>.NativeClassPtr)) { broadcast = new UdpEndPoint(IPAddress.Loopback, port) });
+            manager.Enable(new UdpEventLanBroadcastEnable(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UdpEventLanBroadcastEnable>.NativeClassPtr)) { broadcast = new UdpEndPoint(address, port) });
             return manager;
         }
 
@@ -126,32 +112,30 @@ namespace Game.Tests
         [Fact]
         public void SearchIsAnsweredWithTheLocalSessionAndTheOfferIsListed()
         {
-            ushort hostPort = UdpKitFixture.FreePort();
+            ushort port = UdpKitFixture.FreePort();
             UdpSocket host = UdpKitFixture.NewSocket();
             UdpSession local = host.sessions.local;
-            local.location.lanPort = hostPort;
+            local.location.lanPort = port;
             local.location.wanAddress = IPAddress.Loopback;
             local.location.wanPort = 27000;
             local.sessionInfo.password = "pw";
             local.sessionInfo.maxUsers = 4;
             UdpSocket client = UdpKitFixture.NewSocket();
-            ushort clientPort = UdpKitFixture.FreePort();
-            UdpSocket.BroadcastManager hosting = UdpKitFixture.Enabled(host, hostPort);
-            UdpSocket.BroadcastManager searching = UdpKitFixture.Enabled(client, clientPort);
+            UdpSocket.BroadcastManager hosting = UdpKitFixture.Enabled(host, UdpKitFixture.LoopbackBroadcast, port);
+            UdpSocket.BroadcastManager searching = UdpKitFixture.Enabled(client, UdpKitFixture.LoopbackBroadcast, port);
             try
             {
                 Assert.True(hosting.IsEnabled && searching.IsEnabled);
-                using Socket searcher = UdpKitFixture.Search(hostPort);
 
-                Assert.True(UdpKitFixture.Pump(() => { UdpKitFixture.Relay(searcher, clientPort); return client.sessions.sessions.Count() == 1; }, 2000, hosting, searching));
+                Assert.True(UdpKitFixture.Pump(() => client.sessions.sessions.Count() == 1, 3000, hosting, searching));
                 UdpSession found = client.sessions.sessions[local.platformInfo.hostId];
                 Assert.Equal(IPAddress.Loopback, found.location.lanAddress);
-                Assert.Equal(hostPort, found.location.lanPort);
+                Assert.Equal(port, found.location.lanPort);
                 Assert.Equal("pw", found.sessionInfo.password);
                 Assert.Equal(4, found.sessionInfo.maxUsers);
                 Assert.Equal(UdpSessionSource.Lan, found.source);
                 Assert.True(found.online);
-                Assert.Equal(hostPort, found.bestConnection.port);
+                Assert.Equal(port, found.bestConnection.port);
             }
             finally
             {
@@ -163,18 +147,16 @@ namespace Game.Tests
         [Fact]
         public void HostWithoutWanNameLeavesSearchUnanswered()
         {
-            ushort hostPort = UdpKitFixture.FreePort();
+            ushort port = UdpKitFixture.FreePort();
             UdpSocket host = UdpKitFixture.NewSocket();
             UdpSocket client = UdpKitFixture.NewSocket();
-            ushort clientPort = UdpKitFixture.FreePort();
-            UdpSocket.BroadcastManager hosting = UdpKitFixture.Enabled(host, hostPort);
-            UdpSocket.BroadcastManager searching = UdpKitFixture.Enabled(client, clientPort);
+            UdpSocket.BroadcastManager hosting = UdpKitFixture.Enabled(host, UdpKitFixture.LoopbackBroadcast, port);
+            UdpSocket.BroadcastManager searching = UdpKitFixture.Enabled(client, UdpKitFixture.LoopbackBroadcast, port);
             try
             {
                 Assert.False(host.sessions.IsHostWithName);
-                using Socket searcher = UdpKitFixture.Search(hostPort);
 
-                Assert.False(UdpKitFixture.Pump(() => { UdpKitFixture.Relay(searcher, clientPort); return client.sessions.sessions.Count() > 0; }, 300, hosting, searching));
+                Assert.False(UdpKitFixture.Pump(() => client.sessions.sessions.Count() > 0, 300, hosting, searching));
             }
             finally
             {
@@ -191,7 +173,7 @@ namespace Game.Tests
             ushort port = (ushort)((IPEndPoint)taken.LocalEndPoint).Port;
             try
             {
-                UdpSocket.BroadcastManager manager = UdpKitFixture.Enabled(UdpKitFixture.NewSocket(), port);
+                UdpSocket.BroadcastManager manager = UdpKitFixture.Enabled(UdpKitFixture.NewSocket(), IPAddress.Loopback, port);
 
                 Assert.False(manager.IsEnabled);
                 Assert.True(StreamProtocolService.NGRealyOverBroadcast.Data);
@@ -226,6 +208,12 @@ namespace Game.Tests
             Assert.Equal(7000u, listed.updated);
             Assert.Equal(3, listed.sessionInfo.userPlayers);
             Assert.Equal(4000, listed.bestConnection.port);
+
+            // The same host reporting from a new location matches no entry's identity and takes its key's place.
+            UdpSession moved = UdpKitFixture.NewSession(IPAddress.Loopback, 4001, IPAddress.None, 0);
+            moved.platformInfo.hostId = key;
+            socket.sessions.UpdateSession(moved, UdpSessionSource.Lan);
+            Assert.Equal(moved.Pointer, socket.sessions.sessions[key].Pointer);
         }
 
         [Fact]

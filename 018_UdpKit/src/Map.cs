@@ -64,13 +64,15 @@ public class Map<K, V> : Il2CppSystem.Object, IEnumerable<KeyValuePair<K, V>> wh
 	}
 
 	/// <summary>
-	/// Appends a pair; a key already present throws, as a dictionary's Add does.
+	/// Appends a pair; a key already present gets the new value in its place.
 	/// </summary>
 	public unsafe void Add(K key, V value)
 	{
-		if (Find(key) != null)
+		MapNode<K, V> existing = Find(key);
+		if (existing != null)
 		{
-			throw new ArgumentException("An item with the same key has already been added.", nameof(key));
+			existing.value = value;
+			return;
 		}
 		MapNode<K, V> added = new MapNode<K, V>(key, value);
 		if (*Head == IntPtr.Zero)

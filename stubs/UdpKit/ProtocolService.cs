@@ -1,7 +1,8 @@
 // Stand-in for the LAN protocol services of the UdpKit library (namespace UdpKit.Protocol):
-// ProtocolService receives searches and sends session offers as UDP datagrams over a socket bound on
-// this machine, and hands what it receives to its callbacks. It speaks 018_UdpKit's types (UdpSession,
-// UdpEndPoint, BroadcastSession), so Game.csproj compiles this folder and Stubs.csproj leaves it out.
+// ProtocolService sends and receives searches and sends session offers as UDP datagrams over a socket
+// bound on this machine, and hands what it receives to its callbacks. It speaks 018_UdpKit's types
+// (UdpSession, UdpEndPoint, BroadcastSession), so Game.csproj compiles this folder and Stubs.csproj
+// leaves it out.
 using System;
 using System.IO;
 using System.Net;
@@ -12,16 +13,20 @@ namespace UdpKit.Protocol
 {
     /// <summary>
     /// LAN discovery over UDP: a search is one byte; an offer is one byte followed by the session.
-    /// Update reads what has arrived (at most a fixed number of datagrams a call, never waiting).
+    /// Update sends a search to the bound broadcast endpoint once a second, then reads what has arrived
+    /// (at most a fixed number of datagrams a call, never waiting).
     /// </summary>
     public unsafe class ProtocolService
     {
         private const byte SearchPacket = 1;
         private const byte OfferPacket = 2;
         private const int MaxPacketsPerUpdate = 64;
+        private const long SearchIntervalMilliseconds = 1000;
 
         private Socket socket;
         private readonly byte[] buffer = new byte[65536];
+        private UdpEndPoint broadcast;
+        private long nextSearch;
 
         // The sender of the search being answered, so an offer made while answering it reaches that
         // searcher's port whatever port it is bound to.
@@ -35,7 +40,8 @@ namespace UdpKit.Protocol
 
         /// <summary>
         /// Binds a UDP socket on the endpoint, or takes the given already-bound socket; false when the
-        /// endpoint can't be bound (for example, the port is taken).
+        /// endpoint can't be bound (for example, the port is taken without address reuse). The address is
+        /// reused, as the peers of one LAN share the broadcast port.
         /// </summary>
         public bool Bind(UdpEndPoint endpoint, Socket boundSocket)
         {
@@ -44,7 +50,10 @@ namespace UdpKit.Protocol
             {
                 bound.EnableBroadcast = true;
                 if (boundSocket == null)
+                {
+                    bound.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
                     bound.Bind(new IPEndPoint(endpoint.address, endpoint.port));
+                }
                 bound.Blocking = false;
             }
             catch (SocketException)
@@ -53,8 +62,15 @@ namespace UdpKit.Protocol
                 return false;
             }
             socket = bound;
+            broadcast = endpoint;
             IsOutOfOrder = false;
             return true;
+        }
+
+        /// <summary>Asks the hosts listening at the target to offer their sessions.</summary>
+        public void Search(UdpEndPoint target)
+        {
+            Send(new[] { SearchPacket }, new IPEndPoint(target.address, target.port));
         }
 
         /// <summary>
@@ -73,6 +89,11 @@ namespace UdpKit.Protocol
 
         public void Update()
         {
+            if (socket != null && Environment.TickCount64 >= nextSearch)
+            {
+                nextSearch = Environment.TickCount64 + SearchIntervalMilliseconds;
+                Search(broadcast);
+            }
             for (int i = 0; i < MaxPacketsPerUpdate && socket != null && socket.Available > 0; i++)
             {
                 EndPoint from = new IPEndPoint(IPAddress.Any, 0);
