@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Net;
 using UdpKit.Platform;
 using UdpKit.Protocol;
-// The session map is keyed by the runtime's Guid, as UdpSocket.2.cs declares the map.
+// The session map is keyed by the runtime's Guid, as UdpSocket.Native.cs declares the map.
 using Guid = Il2CppSystem.Guid;
 
 namespace UdpKit

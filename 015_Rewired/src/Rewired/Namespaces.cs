@@ -1,4 +1,4 @@
-// Namespaces of the input library that Player.2.cs names in usings only; no type of them is used.
+// Namespaces of the input library that Player.MapHelper.cs names in usings only; no type of them is used.
 // (Rewired.Data, also named there, holds UserDataStore.)
 namespace Rewired.Interfaces
 {
