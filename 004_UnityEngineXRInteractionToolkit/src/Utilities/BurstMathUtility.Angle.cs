@@ -12,33 +12,33 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
 {
     public abstract partial class BurstMathUtility : Il2CppSystem.Object
     {
-        public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7 : Il2CppSystem.Object
+        public abstract partial class LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall : Il2CppSystem.Object
         {
-            static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7()
+            static LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall()
             {
                 // Binds this wrapper to the native nested type found by exact name under
                 // BurstMathUtility; the outer class pointer must already be set, and a renamed
                 // native type leaves this pointer unset, so every later field and method lookup
                 // fails.
-                Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "LookRotationWithForwardProjectedOnPlane_00000355\u0024BurstDirectCall");
+                Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "LookRotationWithForwardProjectedOnPlane_00000355\u0024BurstDirectCall");
                 // Runs the native static constructor before any field handle is read, so the
                 // static Pointer and DeferredCompilation values are initialized when the getters
                 // below read them.
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7>.NativeClassPtr);
-                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7>.NativeClassPtr, "Pointer");
-                NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7>.NativeClassPtr, "DeferredCompilation");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall>.NativeClassPtr);
+                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall>.NativeClassPtr, "Pointer");
+                NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall>.NativeClassPtr, "DeferredCompilation");
                 // Method handles are resolved by metadata token rather than by name, so these
                 // numbers stay valid only for the exact game build they were taken from.
-                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7>.NativeClassPtr, 100664368);
-                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7>.NativeClassPtr, 100664369);
-                NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7>.NativeClassPtr, 100664370);
-                NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7>.NativeClassPtr, 100664371);
+                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall>.NativeClassPtr, 100664368);
+                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall>.NativeClassPtr, 100664369);
+                NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall>.NativeClassPtr, 100664370);
+                NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall>.NativeClassPtr, 100664371);
                 // The token sequence skips one value before Invoke; the same gap appears in the
                 // other direct-call wrapper, so the tokens are not assumed contiguous.
-                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_Vector3_byref_Vector3_byref_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7>.NativeClassPtr, 100664373);
+                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_Vector3_byref_Vector3_byref_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall>.NativeClassPtr, 100664373);
             }
 
-            public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7(IntPtr pointer) : base(pointer)
+            public LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall(IntPtr pointer) : base(pointer)
             {
             }
 
@@ -70,7 +70,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         }
 
         [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.Angle_00000357$PostfixBurstDelegate")]
-        public sealed class MulticastDelegateNPublicSealedVoObObVoInaObIn1 : Il2CppSystem.MulticastDelegate
+        public sealed class Angle_00000357_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
             private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_Vector3_byref_Vector3_byref_Single_0;
@@ -93,30 +93,30 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
                 // this call a native failure would pass unnoticed.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
-            static MulticastDelegateNPublicSealedVoObObVoInaObIn1()
+            static Angle_00000357_PostfixBurstDelegate()
             {
                 // The delegate type is looked up as a nested type of BurstMathUtility, so
                 // BurstMathUtility's static setup must run first to provide the outer class
                 // pointer.
-                Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInaObIn1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Angle_00000357\u0024PostfixBurstDelegate");
+                Il2CppClassPointerStore<Angle_00000357_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Angle_00000357\u0024PostfixBurstDelegate");
                 // Each delegate member is bound by its own token; constructor, Invoke, BeginInvoke
                 // and EndInvoke use four consecutive values.
-                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInaObIn1>.NativeClassPtr, 100664384);
-                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_Vector3_byref_Vector3_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInaObIn1>.NativeClassPtr, 100664385);
-                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_Vector3_byref_Vector3_byref_Single_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInaObIn1>.NativeClassPtr, 100664386);
-                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInaObIn1>.NativeClassPtr, 100664387);
+                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000357_PostfixBurstDelegate>.NativeClassPtr, 100664384);
+                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_Vector3_byref_Vector3_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000357_PostfixBurstDelegate>.NativeClassPtr, 100664385);
+                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_Vector3_byref_Vector3_byref_Single_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000357_PostfixBurstDelegate>.NativeClassPtr, 100664386);
+                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000357_PostfixBurstDelegate>.NativeClassPtr, 100664387);
             }
 
             /// <summary>
             /// Wraps an existing native object from its handle; no native object is created here.
             /// </summary>
-            public MulticastDelegateNPublicSealedVoObObVoInaObIn1(IntPtr pointer) : base(pointer)
+            public Angle_00000357_PostfixBurstDelegate(IntPtr pointer) : base(pointer)
             {
             }
         }
 
         [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.Angle_00000356$BurstDirectCall")]
-        public abstract class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8 : Il2CppSystem.Object
+        public abstract class Angle_00000356_BurstDirectCall : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_Pointer;
             private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
@@ -170,26 +170,26 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
-            static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8()
+            static Angle_00000356_BurstDirectCall()
             {
                 // The nested type name must match the native name exactly, including the numeric
                 // suffix and the dollar sign written as an escape.
-                Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Angle_00000356\u0024BurstDirectCall");
+                Il2CppClassPointerStore<Angle_00000356_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Angle_00000356\u0024BurstDirectCall");
                 // Forces native class initialization before the static fields are read through the
                 // handles resolved below.
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8>.NativeClassPtr);
-                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8>.NativeClassPtr, "Pointer");
-                NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8>.NativeClassPtr, "DeferredCompilation");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Angle_00000356_BurstDirectCall>.NativeClassPtr);
+                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Angle_00000356_BurstDirectCall>.NativeClassPtr, "Pointer");
+                NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Angle_00000356_BurstDirectCall>.NativeClassPtr, "DeferredCompilation");
                 // Tokens for this type run consecutively except for the skipped value before the
                 // Invoke handle, matching the pattern of the other direct-call wrapper.
-                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8>.NativeClassPtr, 100664378);
-                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8>.NativeClassPtr, 100664379);
-                NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8>.NativeClassPtr, 100664380);
-                NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8>.NativeClassPtr, 100664381);
-                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_quaternion_byref_quaternion_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8>.NativeClassPtr, 100664383);
+                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000356_BurstDirectCall>.NativeClassPtr, 100664378);
+                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000356_BurstDirectCall>.NativeClassPtr, 100664379);
+                NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000356_BurstDirectCall>.NativeClassPtr, 100664380);
+                NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000356_BurstDirectCall>.NativeClassPtr, 100664381);
+                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_quaternion_byref_quaternion_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000356_BurstDirectCall>.NativeClassPtr, 100664383);
             }
 
-            public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8(IntPtr pointer) : base(pointer)
+            public Angle_00000356_BurstDirectCall(IntPtr pointer) : base(pointer)
             {
             }
 
@@ -217,7 +217,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         }
 
         [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.Angle_00000356$PostfixBurstDelegate")]
-        public sealed class MulticastDelegateNPublicSealedVoObObVoInaObIn0 : Il2CppSystem.MulticastDelegate
+        public sealed class Angle_00000356_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
             private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_quaternion_byref_quaternion_byref_Single_0;
@@ -238,24 +238,24 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
-            static MulticastDelegateNPublicSealedVoObObVoInaObIn0()
+            static Angle_00000356_PostfixBurstDelegate()
             {
                 // Binds to the Angle_00000356 postfix delegate, which pairs with the
-                // ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe8 direct-call wrapper above.
-                Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInaObIn0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Angle_00000356\u0024PostfixBurstDelegate");
-                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInaObIn0>.NativeClassPtr, 100664374);
-                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_quaternion_byref_quaternion_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInaObIn0>.NativeClassPtr, 100664375);
-                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_quaternion_byref_quaternion_byref_Single_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInaObIn0>.NativeClassPtr, 100664376);
-                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInaObIn0>.NativeClassPtr, 100664377);
+                // Angle_00000356_BurstDirectCall direct-call wrapper above.
+                Il2CppClassPointerStore<Angle_00000356_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Angle_00000356\u0024PostfixBurstDelegate");
+                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000356_PostfixBurstDelegate>.NativeClassPtr, 100664374);
+                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_quaternion_byref_quaternion_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000356_PostfixBurstDelegate>.NativeClassPtr, 100664375);
+                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_quaternion_byref_quaternion_byref_Single_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000356_PostfixBurstDelegate>.NativeClassPtr, 100664376);
+                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Angle_00000356_PostfixBurstDelegate>.NativeClassPtr, 100664377);
             }
 
-            public MulticastDelegateNPublicSealedVoObObVoInaObIn0(IntPtr pointer) : base(pointer)
+            public Angle_00000356_PostfixBurstDelegate(IntPtr pointer) : base(pointer)
             {
             }
         }
 
         [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.Angle_00000357$BurstDirectCall")]
-        public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe9 : Il2CppSystem.Object
+        public abstract partial class Angle_00000357_BurstDirectCall : Il2CppSystem.Object
         {
             /// <summary>
             /// The handles below are assigned only by a static constructor outside this listing;

@@ -13,7 +13,7 @@ public abstract partial class BurstMathUtility : Il2CppSystem.Object
     /// methods.
     /// </summary>
     [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.FastSafeDivide_0000035A$BurstDirectCall")]
-    public abstract class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12 : Il2CppSystem.Object
+    public abstract class FastSafeDivide_0000035A_BurstDirectCall : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_Pointer;
 
@@ -86,30 +86,30 @@ public abstract partial class BurstMathUtility : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12()
+        static FastSafeDivide_0000035A_BurstDirectCall()
         {
             // Every later lookup in this constructor is made against this class pointer, so it
             // must be stored first. The nested type is found by name under BurstMathUtility's
             // class, so the string must match the native name exactly, suffix included.
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastSafeDivide_0000035A$BurstDirectCall");
+            Il2CppClassPointerStore<FastSafeDivide_0000035A_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastSafeDivide_0000035A$BurstDirectCall");
             // Runs the native static constructor before any static field is read, so the Pointer
             // and DeferredCompilation getters see the values that constructor set.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12>.NativeClassPtr);
-            NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12>.NativeClassPtr, "Pointer");
-            NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12>.NativeClassPtr, "DeferredCompilation");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FastSafeDivide_0000035A_BurstDirectCall>.NativeClassPtr);
+            NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FastSafeDivide_0000035A_BurstDirectCall>.NativeClassPtr, "Pointer");
+            NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FastSafeDivide_0000035A_BurstDirectCall>.NativeClassPtr, "DeferredCompilation");
             // Methods are resolved by metadata token, not by name, so each token must belong to
             // the nested type resolved above.
-            NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12>.NativeClassPtr, 100664418);
-            NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12>.NativeClassPtr, 100664419);
-            NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12>.NativeClassPtr, 100664420);
-            NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12>.NativeClassPtr, 100664421);
-            NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_Vector3_byref_Vector3_byref_Vector3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12>.NativeClassPtr, 100664423);
+            NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035A_BurstDirectCall>.NativeClassPtr, 100664418);
+            NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035A_BurstDirectCall>.NativeClassPtr, 100664419);
+            NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035A_BurstDirectCall>.NativeClassPtr, 100664420);
+            NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035A_BurstDirectCall>.NativeClassPtr, 100664421);
+            NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_Vector3_byref_Vector3_byref_Vector3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035A_BurstDirectCall>.NativeClassPtr, 100664423);
         }
 
         /// <summary>
         /// Wraps an existing native object by pointer. No native constructor runs.
         /// </summary>
-        public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe12(nint pointer)
+        public FastSafeDivide_0000035A_BurstDirectCall(nint pointer)
             : base(pointer)
         {
         }
@@ -120,7 +120,7 @@ public abstract partial class BurstMathUtility : Il2CppSystem.Object
     /// and the other entries are only resolved.
     /// </summary>
     [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.FastSafeDivide_0000035B$PostfixBurstDelegate")]
-    public sealed class MulticastDelegateNPublicSealedVoObSiObVoInOba1 : Il2CppSystem.MulticastDelegate
+    public sealed class FastSafeDivide_0000035B_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
     {
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -146,24 +146,24 @@ public abstract partial class BurstMathUtility : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        static MulticastDelegateNPublicSealedVoObSiObVoInOba1()
+        static FastSafeDivide_0000035B_PostfixBurstDelegate()
         {
             // Stored before the method lookups below, which all depend on it.
-            Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObSiObVoInOba1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastSafeDivide_0000035B$PostfixBurstDelegate");
-            NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObSiObVoInOba1>.NativeClassPtr, 100664424);
-            NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_float3_byref_float3_byref_float3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObSiObVoInOba1>.NativeClassPtr, 100664425);
-            NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_float3_byref_float3_byref_float3_Single_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObSiObVoInOba1>.NativeClassPtr, 100664426);
-            NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObSiObVoInOba1>.NativeClassPtr, 100664427);
+            Il2CppClassPointerStore<FastSafeDivide_0000035B_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastSafeDivide_0000035B$PostfixBurstDelegate");
+            NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035B_PostfixBurstDelegate>.NativeClassPtr, 100664424);
+            NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_float3_byref_float3_byref_float3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035B_PostfixBurstDelegate>.NativeClassPtr, 100664425);
+            NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_float3_byref_float3_byref_float3_Single_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035B_PostfixBurstDelegate>.NativeClassPtr, 100664426);
+            NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035B_PostfixBurstDelegate>.NativeClassPtr, 100664427);
         }
 
-        public MulticastDelegateNPublicSealedVoObSiObVoInOba1(nint pointer)
+        public FastSafeDivide_0000035B_PostfixBurstDelegate(nint pointer)
             : base(pointer)
         {
         }
     }
 
     [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.FastSafeDivide_0000035B$BurstDirectCall")]
-    public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13 : Il2CppSystem.Object
+    public abstract partial class FastSafeDivide_0000035B_BurstDirectCall : Il2CppSystem.Object
     {
         /// <summary>
         /// Filled in by this type's static setup, like the matching fields of the Vector3 stub.
@@ -217,30 +217,30 @@ public abstract partial class BurstMathUtility : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13()
+        static FastSafeDivide_0000035B_BurstDirectCall()
         {
             // Same order as the Vector3 stub: the nested class first, its native static
             // constructor next, then the fields and the methods. No token of this class's methods
             // is in the project, so the three that members call are bound by name.
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastSafeDivide_0000035B$BurstDirectCall");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr);
-            NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, "Pointer");
-            NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, "DeferredCompilation");
-            NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
-            NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, false, "Constructor", "System.Void");
-            NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13>.NativeClassPtr, false, "Initialize", "System.Void");
+            Il2CppClassPointerStore<FastSafeDivide_0000035B_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastSafeDivide_0000035B$BurstDirectCall");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FastSafeDivide_0000035B_BurstDirectCall>.NativeClassPtr);
+            NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FastSafeDivide_0000035B_BurstDirectCall>.NativeClassPtr, "Pointer");
+            NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FastSafeDivide_0000035B_BurstDirectCall>.NativeClassPtr, "DeferredCompilation");
+            NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FastSafeDivide_0000035B_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
+            NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FastSafeDivide_0000035B_BurstDirectCall>.NativeClassPtr, false, "Constructor", "System.Void");
+            NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FastSafeDivide_0000035B_BurstDirectCall>.NativeClassPtr, false, "Initialize", "System.Void");
         }
 
         /// <summary>
         /// Wraps an existing native object by pointer. No native constructor runs.
         /// </summary>
-        public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe13(nint pointer)
+        public FastSafeDivide_0000035B_BurstDirectCall(nint pointer)
             : base(pointer)
         {
         }
     }
 
-    public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11 : Il2CppSystem.Object
+    public abstract partial class FastVectorEquals_00000359_BurstDirectCall : Il2CppSystem.Object
     {
         public unsafe static nint Pointer
         {
@@ -266,22 +266,22 @@ public abstract partial class BurstMathUtility : Il2CppSystem.Object
         /// Resolves the vector-equality direct-call stub. Its Invoke returns Boolean and takes two
         /// Vector3 references and a float, unlike the divide stubs, which return nothing.
         /// </summary>
-        static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11()
+        static FastVectorEquals_00000359_BurstDirectCall()
         {
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastVectorEquals_00000359$BurstDirectCall");
+            Il2CppClassPointerStore<FastVectorEquals_00000359_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastVectorEquals_00000359$BurstDirectCall");
             // Must run before Pointer or DeferredCompilation is read, or they would not reflect
             // the native static constructor.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11>.NativeClassPtr);
-            NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11>.NativeClassPtr, "Pointer");
-            NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11>.NativeClassPtr, "DeferredCompilation");
-            NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11>.NativeClassPtr, 100664408);
-            NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11>.NativeClassPtr, 100664409);
-            NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11>.NativeClassPtr, 100664410);
-            NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11>.NativeClassPtr, 100664411);
-            NativeMethodInfoPtr_Invoke_Public_Static_Boolean_byref_Vector3_byref_Vector3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11>.NativeClassPtr, 100664413);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FastVectorEquals_00000359_BurstDirectCall>.NativeClassPtr);
+            NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FastVectorEquals_00000359_BurstDirectCall>.NativeClassPtr, "Pointer");
+            NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FastVectorEquals_00000359_BurstDirectCall>.NativeClassPtr, "DeferredCompilation");
+            NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastVectorEquals_00000359_BurstDirectCall>.NativeClassPtr, 100664408);
+            NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastVectorEquals_00000359_BurstDirectCall>.NativeClassPtr, 100664409);
+            NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastVectorEquals_00000359_BurstDirectCall>.NativeClassPtr, 100664410);
+            NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastVectorEquals_00000359_BurstDirectCall>.NativeClassPtr, 100664411);
+            NativeMethodInfoPtr_Invoke_Public_Static_Boolean_byref_Vector3_byref_Vector3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastVectorEquals_00000359_BurstDirectCall>.NativeClassPtr, 100664413);
         }
 
-        public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11(nint pointer)
+        public FastVectorEquals_00000359_BurstDirectCall(nint pointer)
             : base(pointer)
         {
         }
@@ -292,7 +292,7 @@ public abstract partial class BurstMathUtility : Il2CppSystem.Object
     /// differs only in its vector type and method tokens.
     /// </summary>
     [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.FastSafeDivide_0000035A$PostfixBurstDelegate")]
-    public sealed class MulticastDelegateNPublicSealedVoObSiObVoInOba0 : Il2CppSystem.MulticastDelegate
+    public sealed class FastSafeDivide_0000035A_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
     {
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -316,21 +316,21 @@ public abstract partial class BurstMathUtility : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        static MulticastDelegateNPublicSealedVoObSiObVoInOba0()
+        static FastSafeDivide_0000035A_PostfixBurstDelegate()
         {
             // The name must match the native nested type exactly, since every method token below
             // is resolved against it.
-            Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObSiObVoInOba0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastSafeDivide_0000035A$PostfixBurstDelegate");
-            NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObSiObVoInOba0>.NativeClassPtr, 100664414);
-            NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_Vector3_byref_Vector3_byref_Vector3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObSiObVoInOba0>.NativeClassPtr, 100664415);
-            NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_Vector3_byref_Vector3_byref_Vector3_Single_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObSiObVoInOba0>.NativeClassPtr, 100664416);
-            NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObSiObVoInOba0>.NativeClassPtr, 100664417);
+            Il2CppClassPointerStore<FastSafeDivide_0000035A_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastSafeDivide_0000035A$PostfixBurstDelegate");
+            NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035A_PostfixBurstDelegate>.NativeClassPtr, 100664414);
+            NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_Vector3_byref_Vector3_byref_Vector3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035A_PostfixBurstDelegate>.NativeClassPtr, 100664415);
+            NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_Vector3_byref_Vector3_byref_Vector3_Single_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035A_PostfixBurstDelegate>.NativeClassPtr, 100664416);
+            NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FastSafeDivide_0000035A_PostfixBurstDelegate>.NativeClassPtr, 100664417);
         }
 
         /// <summary>
         /// Wraps an existing native delegate by pointer without creating a new one.
         /// </summary>
-        public MulticastDelegateNPublicSealedVoObSiObVoInOba0(nint pointer)
+        public FastSafeDivide_0000035A_PostfixBurstDelegate(nint pointer)
             : base(pointer)
         {
         }

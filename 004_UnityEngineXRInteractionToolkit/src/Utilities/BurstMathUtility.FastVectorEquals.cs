@@ -9,15 +9,15 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
 {
     public abstract partial class BurstMathUtility : Il2CppSystem.Object
     {
-        public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe9 : Il2CppSystem.Object
+        public abstract partial class Angle_00000357_BurstDirectCall : Il2CppSystem.Object
         {
-            static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe9()
+            static Angle_00000357_BurstDirectCall()
             {
                 // The nested type is looked up by its exact native name, including the number
                 // suffix and the "$" marker. Any change to that name on the native side makes
                 // classPtr invalid and breaks every lookup after it.
                 nint classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Angle_00000357$BurstDirectCall");
-                Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe9>.NativeClassPtr = classPtr;
+                Il2CppClassPointerStore<Angle_00000357_BurstDirectCall>.NativeClassPtr = classPtr;
                 // The native static constructor is forced to run here, before the static fields
                 // below are read. Without it, Pointer and DeferredCompilation could still hold
                 // their uninitialised values.
@@ -37,7 +37,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
             /// <summary>
             /// Wraps an existing native object pointer. No native object is created here.
             /// </summary>
-            public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe9(nint pointer) : base(pointer) { }
+            public Angle_00000357_BurstDirectCall(nint pointer) : base(pointer) { }
 
             /// <summary>
             /// Exposes the native static field as a raw pointer-sized value. It is not validated
@@ -70,19 +70,19 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         }
 
         [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.FastVectorEquals_00000358$PostfixBurstDelegate")]
-        public sealed class MulticastDelegateNPublicSealedBoObSiObVoInaIn0 : Il2CppSystem.MulticastDelegate
+        public sealed class FastVectorEquals_00000358_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
             private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_byref_float3_byref_float3_Single_0;
             private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_float3_byref_float3_Single_AsyncCallback_Object_0;
             private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0;
 
-            static MulticastDelegateNPublicSealedBoObSiObVoInaIn0()
+            static FastVectorEquals_00000358_PostfixBurstDelegate()
             {
                 // The native nested type name must match exactly. This wrapper binds to the float3
                 // overload of the vector check.
                 nint classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastVectorEquals_00000358$PostfixBurstDelegate");
-                Il2CppClassPointerStore<MulticastDelegateNPublicSealedBoObSiObVoInaIn0>.NativeClassPtr = classPtr;
+                Il2CppClassPointerStore<FastVectorEquals_00000358_PostfixBurstDelegate>.NativeClassPtr = classPtr;
                 // Tokens are tied to this build of the game's metadata. If the game updates and
                 // shifts them, the wrong method is bound without any error.
                 NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664394);
@@ -94,7 +94,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
             /// <summary>
             /// Binds to an existing native delegate instance by its pointer.
             /// </summary>
-            public MulticastDelegateNPublicSealedBoObSiObVoInaIn0(nint pointer) : base(pointer) { }
+            public FastVectorEquals_00000358_PostfixBurstDelegate(nint pointer) : base(pointer) { }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -122,7 +122,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         }
 
         [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.FastVectorEquals_00000358$BurstDirectCall")]
-        public abstract class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe10 : Il2CppSystem.Object
+        public abstract class FastVectorEquals_00000358_BurstDirectCall : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_Pointer;
             private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
@@ -136,10 +136,10 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
             /// Resolves the native class and every handle once, on first use of this wrapper. All
             /// members below depend on these handles.
             /// </summary>
-            static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe10()
+            static FastVectorEquals_00000358_BurstDirectCall()
             {
                 nint classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastVectorEquals_00000358$BurstDirectCall");
-                Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe10>.NativeClassPtr = classPtr;
+                Il2CppClassPointerStore<FastVectorEquals_00000358_BurstDirectCall>.NativeClassPtr = classPtr;
                 // Native class init runs before any field or method handle is used, so the static
                 // field reads below see initialised storage.
                 IL2CPP.il2cpp_runtime_class_init(classPtr);
@@ -155,7 +155,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
             /// <summary>
             /// Wraps an existing native pointer without allocating.
             /// </summary>
-            public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe10(nint pointer) : base(pointer) { }
+            public FastVectorEquals_00000358_BurstDirectCall(nint pointer) : base(pointer) { }
 
             public static unsafe nint Pointer
             {
@@ -219,19 +219,19 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         }
 
         [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.FastVectorEquals_00000359$PostfixBurstDelegate")]
-        public sealed class MulticastDelegateNPublicSealedBoObSiObVoInaIn1 : Il2CppSystem.MulticastDelegate
+        public sealed class FastVectorEquals_00000359_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
             private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_byref_Vector3_byref_Vector3_Single_0;
             private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_Vector3_byref_Vector3_Single_AsyncCallback_Object_0;
             private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0;
 
-            static MulticastDelegateNPublicSealedBoObSiObVoInaIn1()
+            static FastVectorEquals_00000359_PostfixBurstDelegate()
             {
                 // This delegate binds to the Vector3 overload. The float3 one uses its own nested
                 // type with a different suffix.
                 nint classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "FastVectorEquals_00000359$PostfixBurstDelegate");
-                Il2CppClassPointerStore<MulticastDelegateNPublicSealedBoObSiObVoInaIn1>.NativeClassPtr = classPtr;
+                Il2CppClassPointerStore<FastVectorEquals_00000359_PostfixBurstDelegate>.NativeClassPtr = classPtr;
                 NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664404);
                 NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_byref_Vector3_byref_Vector3_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664405);
                 NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_Vector3_byref_Vector3_Single_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664406);
@@ -241,7 +241,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
             /// <summary>
             /// Wraps an existing native delegate pointer.
             /// </summary>
-            public MulticastDelegateNPublicSealedBoObSiObVoInaIn1(nint pointer) : base(pointer) { }
+            public FastVectorEquals_00000359_PostfixBurstDelegate(nint pointer) : base(pointer) { }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -260,7 +260,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         }
 
         [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.FastVectorEquals_00000359$BurstDirectCall")]
-        public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11 : Il2CppSystem.Object
+        public abstract partial class FastVectorEquals_00000359_BurstDirectCall : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_Pointer;
             private static readonly nint NativeFieldInfoPtr_DeferredCompilation;

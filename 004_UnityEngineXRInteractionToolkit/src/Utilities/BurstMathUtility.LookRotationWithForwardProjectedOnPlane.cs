@@ -12,7 +12,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
   public abstract partial class BurstMathUtility : Il2CppSystem.Object
   {
     public abstract partial class
-      ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5 : Il2CppSystem.Object
+      ProjectOnPlane_00000353_BurstDirectCall : Il2CppSystem.Object
     {
       private static readonly IntPtr NativeFieldInfoPtr_Pointer;
 
@@ -109,16 +109,16 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
       /// <summary>
       /// Wraps an existing native object pointer without any further initialisation.
       /// </summary>
-      public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5(IntPtr pointer) : base(pointer)
+      public ProjectOnPlane_00000353_BurstDirectCall(IntPtr pointer) : base(pointer)
       {
       }
 
-      static unsafe ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5()
+      static unsafe ProjectOnPlane_00000353_BurstDirectCall()
       {
         // Binds this wrapper to the native nested type by its exact name, and every lookup below
         // depends on that binding. If the name string drifts from the native type, the class
         // pointer is unusable and every field and method lookup after it fails with it.
-        Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5>.NativeClassPtr =
+        Il2CppClassPointerStore<ProjectOnPlane_00000353_BurstDirectCall>.NativeClassPtr =
           IL2CPP.GetIl2CppNestedType(
             Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr,
             "ProjectOnPlane_00000353$BurstDirectCall");
@@ -126,44 +126,44 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         // DeferredCompilation hold values set by the native static constructor rather than zeroed
         // storage.
         IL2CPP.il2cpp_runtime_class_init(
-          Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5>.NativeClassPtr);
+          Il2CppClassPointerStore<ProjectOnPlane_00000353_BurstDirectCall>.NativeClassPtr);
         NativeFieldInfoPtr_Pointer =
           IL2CPP.GetIl2CppField(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5>.NativeClassPtr,
+            Il2CppClassPointerStore<ProjectOnPlane_00000353_BurstDirectCall>.NativeClassPtr,
             "Pointer");
         NativeFieldInfoPtr_DeferredCompilation =
           IL2CPP.GetIl2CppField(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5>.NativeClassPtr,
+            Il2CppClassPointerStore<ProjectOnPlane_00000353_BurstDirectCall>.NativeClassPtr,
             "DeferredCompilation");
         // Method handles are resolved by metadata token, not by name, so each token must match
         // this exact native type. The tokens run in sequence, and the gap at 100664352 is left as
         // it stands.
         NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5>.NativeClassPtr,
+            Il2CppClassPointerStore<ProjectOnPlane_00000353_BurstDirectCall>.NativeClassPtr,
             100664348);
         NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5>.NativeClassPtr,
+            Il2CppClassPointerStore<ProjectOnPlane_00000353_BurstDirectCall>.NativeClassPtr,
             100664349);
         NativeMethodInfoPtr_Constructor_Public_Static_Void_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5>.NativeClassPtr,
+            Il2CppClassPointerStore<ProjectOnPlane_00000353_BurstDirectCall>.NativeClassPtr,
             100664350);
         NativeMethodInfoPtr_Initialize_Public_Static_Void_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5>.NativeClassPtr,
+            Il2CppClassPointerStore<ProjectOnPlane_00000353_BurstDirectCall>.NativeClassPtr,
             100664351);
         NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_Vector3_byref_Vector3_byref_Vector3_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe5>.NativeClassPtr,
+            Il2CppClassPointerStore<ProjectOnPlane_00000353_BurstDirectCall>.NativeClassPtr,
             100664353);
       }
     }
 
     [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.LookRotationWithForwardProjectedOnPlane_00000354$PostfixBurstDelegate")]
     public sealed class
-      MulticastDelegateNPublicSealedVoObObVoInfoObIn4 : Il2CppSystem.MulticastDelegate
+      LookRotationWithForwardProjectedOnPlane_00000354_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
     {
       private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -195,11 +195,11 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
-      static MulticastDelegateNPublicSealedVoObObVoInfoObIn4()
+      static LookRotationWithForwardProjectedOnPlane_00000354_PostfixBurstDelegate()
       {
         // Binds to the delegate type that is nested in the native BurstMathUtility class. Because
         // this is a static constructor, the lookups run once, on first use of this wrapper type.
-        Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInfoObIn4>.NativeClassPtr =
+        Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_PostfixBurstDelegate>.NativeClassPtr =
           IL2CPP.GetIl2CppNestedType(
             Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr,
             "LookRotationWithForwardProjectedOnPlane_00000354$PostfixBurstDelegate");
@@ -208,33 +208,33 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         // type binds the wrong method.
         NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInfoObIn4>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_PostfixBurstDelegate>.NativeClassPtr,
             100664354);
         NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_float3_byref_float3_byref_quaternion_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInfoObIn4>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_PostfixBurstDelegate>.NativeClassPtr,
             100664355);
         NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_float3_byref_float3_byref_quaternion_AsyncCallback_Object_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInfoObIn4>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_PostfixBurstDelegate>.NativeClassPtr,
             100664356);
         NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInfoObIn4>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_PostfixBurstDelegate>.NativeClassPtr,
             100664357);
       }
 
       /// <summary>
       /// Wraps an existing native delegate pointer as it is.
       /// </summary>
-      public MulticastDelegateNPublicSealedVoObObVoInfoObIn4(IntPtr pointer) : base(pointer)
+      public LookRotationWithForwardProjectedOnPlane_00000354_PostfixBurstDelegate(IntPtr pointer) : base(pointer)
       {
       }
     }
 
     [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.LookRotationWithForwardProjectedOnPlane_00000354$BurstDirectCall")]
     public abstract class
-      ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6 : Il2CppSystem.Object
+      LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall : Il2CppSystem.Object
     {
       private static readonly IntPtr NativeFieldInfoPtr_Pointer;
       private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
@@ -317,58 +317,58 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
       /// <summary>
       /// Wraps an existing native object pointer.
       /// </summary>
-      public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6(IntPtr pointer) : base(pointer)
+      public LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall(IntPtr pointer) : base(pointer)
       {
       }
 
-      static unsafe ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6()
+      static unsafe LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall()
       {
         // Same binding pattern as the ProjectOnPlane direct-call wrapper, pointed at the float3
         // and quaternion overload instead.
-        Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6>.NativeClassPtr =
+        Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall>.NativeClassPtr =
           IL2CPP.GetIl2CppNestedType(
             Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr,
             "LookRotationWithForwardProjectedOnPlane_00000354$BurstDirectCall");
         // Runs the native static initialisation before the static field handles below are used to
         // read values.
         IL2CPP.il2cpp_runtime_class_init(
-          Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6>.NativeClassPtr);
+          Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall>.NativeClassPtr);
         NativeFieldInfoPtr_Pointer =
           IL2CPP.GetIl2CppField(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall>.NativeClassPtr,
             "Pointer");
         NativeFieldInfoPtr_DeferredCompilation =
           IL2CPP.GetIl2CppField(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall>.NativeClassPtr,
             "DeferredCompilation");
         // This token run is separate from the ProjectOnPlane wrapper's, and 100664362 is skipped
         // here as well.
         NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall>.NativeClassPtr,
             100664358);
         NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall>.NativeClassPtr,
             100664359);
         NativeMethodInfoPtr_Constructor_Public_Static_Void_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall>.NativeClassPtr,
             100664360);
         NativeMethodInfoPtr_Initialize_Public_Static_Void_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall>.NativeClassPtr,
             100664361);
         NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_float3_byref_float3_byref_quaternion_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe6>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000354_BurstDirectCall>.NativeClassPtr,
             100664363);
       }
     }
 
     [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.LookRotationWithForwardProjectedOnPlane_00000355$PostfixBurstDelegate")]
     public sealed class
-      MulticastDelegateNPublicSealedVoObObVoInfoObIn5 : Il2CppSystem.MulticastDelegate
+      LookRotationWithForwardProjectedOnPlane_00000355_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
     {
       private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -397,11 +397,11 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
-      static MulticastDelegateNPublicSealedVoObObVoInfoObIn5()
+      static LookRotationWithForwardProjectedOnPlane_00000355_PostfixBurstDelegate()
       {
         // Binds to the Vector3 and Quaternion variant of the delegate, which is a separate nested
         // type from the float3 one.
-        Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInfoObIn5>.NativeClassPtr =
+        Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_PostfixBurstDelegate>.NativeClassPtr =
           IL2CPP.GetIl2CppNestedType(
             Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr,
             "LookRotationWithForwardProjectedOnPlane_00000355$PostfixBurstDelegate");
@@ -409,33 +409,33 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         // must match this native type.
         NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInfoObIn5>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_PostfixBurstDelegate>.NativeClassPtr,
             100664364);
         NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_Vector3_byref_Vector3_byref_Quaternion_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInfoObIn5>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_PostfixBurstDelegate>.NativeClassPtr,
             100664365);
         NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_Vector3_byref_Vector3_byref_Quaternion_AsyncCallback_Object_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInfoObIn5>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_PostfixBurstDelegate>.NativeClassPtr,
             100664366);
         NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 =
           IL2CPP.GetIl2CppMethodByToken(
-            Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObVoInfoObIn5>.NativeClassPtr,
+            Il2CppClassPointerStore<LookRotationWithForwardProjectedOnPlane_00000355_PostfixBurstDelegate>.NativeClassPtr,
             100664367);
       }
 
       /// <summary>
       /// Wraps an existing native delegate pointer.
       /// </summary>
-      public MulticastDelegateNPublicSealedVoObObVoInfoObIn5(IntPtr pointer) : base(pointer)
+      public LookRotationWithForwardProjectedOnPlane_00000355_PostfixBurstDelegate(IntPtr pointer) : base(pointer)
       {
       }
     }
 
     [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.LookRotationWithForwardProjectedOnPlane_00000355$BurstDirectCall")]
     public abstract partial class
-      ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe7 : Il2CppSystem.Object
+      LookRotationWithForwardProjectedOnPlane_00000355_BurstDirectCall : Il2CppSystem.Object
     {
       private static readonly IntPtr NativeFieldInfoPtr_Pointer;
       private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;

@@ -13,7 +13,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
 {
     public abstract partial class BurstMathUtility : Il2CppSystem.Object
     {
-        public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15 : Il2CppSystem.Object
+        public abstract partial class Scale_0000035D_BurstDirectCall : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_Pointer;
 
@@ -33,27 +33,27 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
             /// Binds this wrapper to the native nested type "Scale_0000035D$BurstDirectCall". Field
             /// and method handles are resolved once, before first use.
             /// </summary>
-            static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15()
+            static Scale_0000035D_BurstDirectCall()
             {
                 // The class pointer must be stored before anything else, because the class init
                 // and every field and method lookup below read it back from this store.
-                Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Scale_0000035D$BurstDirectCall");
+                Il2CppClassPointerStore<Scale_0000035D_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Scale_0000035D$BurstDirectCall");
                 // This runs the native class's static initializer, so its static fields hold their
                 // set-up values before the getters below read them.
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15>.NativeClassPtr);
-                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15>.NativeClassPtr, "Pointer");
-                NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15>.NativeClassPtr, "DeferredCompilation");
-                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15>.NativeClassPtr, 100664448);
-                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15>.NativeClassPtr, 100664449);
-                NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15>.NativeClassPtr, 100664450);
-                NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15>.NativeClassPtr, 100664451);
-                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_Vector3_byref_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15>.NativeClassPtr, 100664453);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Scale_0000035D_BurstDirectCall>.NativeClassPtr);
+                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Scale_0000035D_BurstDirectCall>.NativeClassPtr, "Pointer");
+                NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Scale_0000035D_BurstDirectCall>.NativeClassPtr, "DeferredCompilation");
+                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Scale_0000035D_BurstDirectCall>.NativeClassPtr, 100664448);
+                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Scale_0000035D_BurstDirectCall>.NativeClassPtr, 100664449);
+                NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Scale_0000035D_BurstDirectCall>.NativeClassPtr, 100664450);
+                NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Scale_0000035D_BurstDirectCall>.NativeClassPtr, 100664451);
+                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_Vector3_byref_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Scale_0000035D_BurstDirectCall>.NativeClassPtr, 100664453);
             }
 
             /// <summary>
             /// Wraps an existing native object pointer. It does not allocate a native object.
             /// </summary>
-            public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe15(IntPtr pointer)
+            public Scale_0000035D_BurstDirectCall(IntPtr pointer)
                 : base(pointer)
             {
             }
@@ -88,7 +88,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         /// a managed wrapper here.
         /// </summary>
         [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.Orthogonal_0000035F$PostfixBurstDelegate")]
-        public sealed class MulticastDelegateNPublicSealedVoObObUnique : Il2CppSystem.MulticastDelegate
+        public sealed class Orthogonal_0000035F_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -116,18 +116,18 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
-            static MulticastDelegateNPublicSealedVoObObUnique()
+            static Orthogonal_0000035F_PostfixBurstDelegate()
             {
                 // This class gets no explicit class init, unlike the direct-call classes, because
                 // none of its static fields are read.
-                Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Orthogonal_0000035F$PostfixBurstDelegate");
-                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObUnique>.NativeClassPtr, 100664454);
-                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_float3_byref_float3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObUnique>.NativeClassPtr, 100664455);
-                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_float3_byref_float3_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObUnique>.NativeClassPtr, 100664456);
-                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoObObUnique>.NativeClassPtr, 100664457);
+                Il2CppClassPointerStore<Orthogonal_0000035F_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Orthogonal_0000035F$PostfixBurstDelegate");
+                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Orthogonal_0000035F_PostfixBurstDelegate>.NativeClassPtr, 100664454);
+                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_float3_byref_float3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Orthogonal_0000035F_PostfixBurstDelegate>.NativeClassPtr, 100664455);
+                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_float3_byref_float3_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Orthogonal_0000035F_PostfixBurstDelegate>.NativeClassPtr, 100664456);
+                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Orthogonal_0000035F_PostfixBurstDelegate>.NativeClassPtr, 100664457);
             }
 
-            public MulticastDelegateNPublicSealedVoObObUnique(IntPtr pointer)
+            public Orthogonal_0000035F_PostfixBurstDelegate(IntPtr pointer)
                 : base(pointer)
             {
             }
@@ -138,7 +138,7 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
         /// pointer, compilation state and setup routines.
         /// </summary>
         [ObfuscatedName("UnityEngine.XR.Interaction.Toolkit.Utilities.BurstMathUtility/UnityEngine.XR.Interaction.Toolkit.Utilities.Orthogonal_0000035F$BurstDirectCall")]
-        public abstract class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16 : Il2CppSystem.Object
+        public abstract class Orthogonal_0000035F_BurstDirectCall : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_Pointer;
 
@@ -195,25 +195,25 @@ namespace UnityEngine.XR.Interaction.Toolkit.Utilities
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
-            static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16()
+            static Orthogonal_0000035F_BurstDirectCall()
             {
-                Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Orthogonal_0000035F$BurstDirectCall");
+                Il2CppClassPointerStore<Orthogonal_0000035F_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BurstMathUtility>.NativeClassPtr, "Orthogonal_0000035F$BurstDirectCall");
                 // This runs the native static initializer before the static field handles are
                 // resolved and read, as in the Scale binding.
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16>.NativeClassPtr);
-                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16>.NativeClassPtr, "Pointer");
-                NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16>.NativeClassPtr, "DeferredCompilation");
-                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16>.NativeClassPtr, 100664458);
-                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16>.NativeClassPtr, 100664459);
-                NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16>.NativeClassPtr, 100664460);
-                NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16>.NativeClassPtr, 100664461);
-                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_float3_byref_float3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16>.NativeClassPtr, 100664463);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Orthogonal_0000035F_BurstDirectCall>.NativeClassPtr);
+                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Orthogonal_0000035F_BurstDirectCall>.NativeClassPtr, "Pointer");
+                NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Orthogonal_0000035F_BurstDirectCall>.NativeClassPtr, "DeferredCompilation");
+                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Orthogonal_0000035F_BurstDirectCall>.NativeClassPtr, 100664458);
+                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Orthogonal_0000035F_BurstDirectCall>.NativeClassPtr, 100664459);
+                NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Orthogonal_0000035F_BurstDirectCall>.NativeClassPtr, 100664460);
+                NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Orthogonal_0000035F_BurstDirectCall>.NativeClassPtr, 100664461);
+                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_float3_byref_float3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Orthogonal_0000035F_BurstDirectCall>.NativeClassPtr, 100664463);
             }
 
             /// <summary>
             /// Wraps an existing native object pointer. It does not allocate a native object.
             /// </summary>
-            public ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe16(IntPtr pointer)
+            public Orthogonal_0000035F_BurstDirectCall(IntPtr pointer)
                 : base(pointer)
             {
             }
