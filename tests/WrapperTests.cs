@@ -44,7 +44,7 @@ namespace Game.Tests
         {
             IntPtr cls = IL2CPP.GetIl2CppClass("UIEffect.dll", "", "<PrivateImplementationDetails>");
             IntPtr field = IL2CPP.GetIl2CppField(cls, "68C8EF5FCE5310852AFA40643AFC990293CE76ED689F96C01FD89968FB487927");
-            var block = default(_PrivateImplementationDetails_.ValueTypeNPrivateSealed0);
+            var block = default(_PrivateImplementationDetails_.Block684);
             for (int i = 0; i < 684; i++)
                 ((byte*)&block)[i] = (byte)(i * 7);
             IL2CPP.il2cpp_field_static_set_value(field, &block);

@@ -26,26 +26,26 @@ public sealed class _PrivateImplementationDetails_ : Object
 	/// Returns a copy of the native static block, so changing the result never changes the native
 	/// data.
 	/// </summary>
-	public static unsafe _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 InitData684
+	public static unsafe _PrivateImplementationDetails_.Block684 InitData684
 	{
 		get
 		{
-			_PrivateImplementationDetails_.ValueTypeNPrivateSealed0 valueTypeNPrivateSealed0;
+			_PrivateImplementationDetails_.Block684 block;
 			// The native value is copied into this local, so the struct must be as large as the
 			// native field.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_68C8EF5FCE5310852AFA40643AFC990293CE76ED689F96C01FD89968FB487927, &valueTypeNPrivateSealed0);
-			return valueTypeNPrivateSealed0;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_68C8EF5FCE5310852AFA40643AFC990293CE76ED689F96C01FD89968FB487927, &block);
+			return block;
 		}
 	}
 
 
-	public static unsafe _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 InitData1042
+	public static unsafe _PrivateImplementationDetails_.Block1042 InitData1042
 	{
 		get
 		{
-			_PrivateImplementationDetails_.ValueTypeNPrivateSealed1 valueTypeNPrivateSealed;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_C192100A3FE8484E3439DF444ABB34DAAE7DC539DF99D81E00EF1F040759AAF1, &valueTypeNPrivateSealed);
-			return valueTypeNPrivateSealed;
+			_PrivateImplementationDetails_.Block1042 block;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_C192100A3FE8484E3439DF444ABB34DAAE7DC539DF99D81E00EF1F040759AAF1, &block);
+			return block;
 		}
 	}
 
@@ -70,11 +70,11 @@ public sealed class _PrivateImplementationDetails_ : Object
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit, Size = 684)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=684")]
-	public struct ValueTypeNPrivateSealed0
+	public struct Block684
 	{
-		static ValueTypeNPrivateSealed0()
+		static Block684()
 		{
-			Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=684");
+			Il2CppClassPointerStore<_PrivateImplementationDetails_.Block684>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=684");
 		}
 	}
 
@@ -83,11 +83,11 @@ public sealed class _PrivateImplementationDetails_ : Object
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit, Size = 1042)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1042")]
-	public struct ValueTypeNPrivateSealed1
+	public struct Block1042
 	{
-		static ValueTypeNPrivateSealed1()
+		static Block1042()
 		{
-			Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1042");
+			Il2CppClassPointerStore<_PrivateImplementationDetails_.Block1042>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1042");
 		}
 	}
 }
