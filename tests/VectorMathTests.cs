@@ -96,6 +96,8 @@ namespace Game.Tests
             Assert.Equal(0.25f, VectorMath.LineIntersectionFactorXZ(ab0, ab1, cd0, cd1));
             // The ray from the origin along (4,0,0) meets CD at ((0+1)*0 - (0-1)*4)/16 = 0.25 of dir.
             Assert.Equal(0.25f, VectorMath.LineRayIntersectionFactorXZ(new Int3(0, 0, 0), new Int3(4, 0, 0), new Int3(1, 0, -1), new Int3(1, 0, 3)));
+            // A 100 m ray and segment (Int3 millimetres): the cross products pass int's range.
+            Assert.Equal(0.3f, VectorMath.LineRayIntersectionFactorXZ(new Int3(0, 0, 0), new Int3(100000, 0, 0), new Int3(30000, 0, -50000), new Int3(30000, 0, 70000)), 5);
             // A ray along +X hits the segment at x = 5 in front of it, but not when it starts at x = 10.
             Assert.True(VectorMath.RaySegmentIntersectXZ(new Int3(0, 0, 0), new Int3(1, 0, 0), new Int3(5, 0, -1), new Int3(5, 0, 1)));
             Assert.False(VectorMath.RaySegmentIntersectXZ(new Int3(10, 0, 0), new Int3(11, 0, 0), new Int3(5, 0, -1), new Int3(5, 0, 1)));
@@ -131,6 +133,9 @@ namespace Game.Tests
             Assert.False(VectorMath.LineIntersectionFactorXZ(new Vector3(0, 0, 0), new Vector3(4, 0, 0), new Vector3(1, 0, -1), new Vector3(1, 9, 3), out var factorAB, out var factorCD));
             Assert.Equal(0.25f, factorAB);
             Assert.Equal(0.25f, factorCD);
+            // Parallel lines and a zero-length CD give a factor outside [0,1], not 0 (a crossing at a).
+            Assert.Equal(-1f, VectorMath.LineIntersectionFactorXZ(new Vector3(0, 0, 0), new Vector3(1, 0, 0), new Vector3(0, 0, 5), new Vector3(1, 0, 5)));
+            Assert.Equal(-1f, VectorMath.LineIntersectionFactorXZ(new Vector3(0, 0, 0), new Vector3(1, 0, 0), new Vector3(9, 0, 9), new Vector3(9, 0, 9)));
         }
     }
 }

@@ -547,9 +547,7 @@ namespace Pathfinding {
 			Int3 ab = dir;
 			var cd = d-c;
 
-			// The cross product is computed in int, so large coordinates can overflow before the
-			// divisor is tested.
-			int divisor = ab.x*cd.z - ab.z*cd.x;
+			long divisor = (long)ab.x*cd.z - (long)ab.z*cd.x;
 			if (divisor == 0) {
 				// For parallel lines this returns where a projects onto CD along whichever axis CD
 				// actually spans.
@@ -560,21 +558,19 @@ namespace Pathfinding {
 				return 0;
 			}
 
-			float p = ((a.z-c.z)*cd.x - (a.x-c.x)*cd.z)*1F/divisor;
+			float p = ((long)(a.z-c.z)*cd.x - (long)(a.x-c.x)*cd.z)*1F/divisor;
 			return p;
 		}
 
-		/// <summary>Returns the intersection factor along line AB for the lines AB and CD. The segment AB is crossed if the returned value is between 0 and 1.</summary>
+		/// <summary>Returns the intersection factor along line AB for the lines AB and CD. The segment AB is crossed if the returned value is between 0 and 1; parallel lines or a zero-length CD return -1.</summary>
 		public static float LineIntersectionFactorXZ (Vector3 a, Vector3 b, Vector3 c, Vector3 d) {
 			if (c == d)
-				return 0;
+				return -1;
 
 			// a + (b-a) * factorAB = c + (d-c) * factorCD
 			float divisor = (a.x-b.x)*(c.z-d.z) - (a.z-b.z)*(c.x-d.x);
 
-			// Parallel lines return 0, the same value as an intersection at a, so callers cannot
-			// tell the two apart.
-			if (divisor == 0) return 0f;
+			if (divisor == 0) return -1f;
 
 			return ((c.x-a.x)*(d.z - c.z) - (c.z-a.z)*(d.x - c.x))/divisor;
 		}
