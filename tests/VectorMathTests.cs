@@ -96,7 +96,7 @@ namespace Game.Tests
             Assert.Equal(0.25f, VectorMath.LineIntersectionFactorXZ(ab0, ab1, cd0, cd1));
             // The ray from the origin along (4,0,0) meets CD at ((0+1)*0 - (0-1)*4)/16 = 0.25 of dir.
             Assert.Equal(0.25f, VectorMath.LineRayIntersectionFactorXZ(new Int3(0, 0, 0), new Int3(4, 0, 0), new Int3(1, 0, -1), new Int3(1, 0, 3)));
-            // A 100 m ray and segment (Int3 millimetres): the cross products pass int's range.
+            // A 100 m ray against a 120 m segment (Int3 millimetres): the cross products pass int's range.
             Assert.Equal(0.3f, VectorMath.LineRayIntersectionFactorXZ(new Int3(0, 0, 0), new Int3(100000, 0, 0), new Int3(30000, 0, -50000), new Int3(30000, 0, 70000)), 5);
             // A ray along +X hits the segment at x = 5 in front of it, but not when it starts at x = 10.
             Assert.True(VectorMath.RaySegmentIntersectXZ(new Int3(0, 0, 0), new Int3(1, 0, 0), new Int3(5, 0, -1), new Int3(5, 0, 1)));
